@@ -4,6 +4,46 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 {
     internal partial class XamlTypeInfoProvider
     {
+        private global::System.Object Activate_0_ViewModel()
+        {
+            return new global::DemoMasterDetails.ViewModel();
+        }
+
+        private global::System.Object Activate_3_OrderInfo()
+        {
+            return new global::DemoMasterDetails.Model.OrderInfo();
+        }
+
+        private global::System.Object Activate_14_SfDataGrid()
+        {
+            return new global::Syncfusion.UI.Xaml.Grid.SfDataGrid();
+        }
+
+        private global::System.Object Activate_15_SfGridBase()
+        {
+            return new global::Syncfusion.UI.Xaml.Grid.SfGridBase();
+        }
+
+        private global::System.Object Activate_23_ObservableCollection()
+        {
+            return new global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>();
+        }
+
+        private global::System.Object Activate_24_Collection()
+        {
+            return new global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>();
+        }
+
+        private global::System.Object Activate_28_ObservableCollection()
+        {
+            return new global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.GridColumn>();
+        }
+
+        private global::System.Object Activate_29_Collection()
+        {
+            return new global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GridColumn>();
+        }
+
         private global::System.Object Activate_32_SfGridColumnBase()
         {
             return new global::Syncfusion.UI.Xaml.Grid.SfGridColumnBase<global::Syncfusion.UI.Xaml.Grid.SfGridBase>();

@@ -6,6 +6,234 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     partial class XamlTypeInfoProvider
     {
+		private object get_0_ViewModel_OrdersInfo(object instance)
+		{
+			var that = (global::DemoMasterDetails.ViewModel)instance;
+			return that.OrdersInfo;
+		}
+
+		private void set_0_ViewModel_OrdersInfo(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.ViewModel)instance;
+			that.OrdersInfo = (global::System.Collections.Generic.List<global::DemoMasterDetails.Model.OrderInfo>)Value;
+		}
+
+		private object get_1_ViewModel_OrderDetails(object instance)
+		{
+			var that = (global::DemoMasterDetails.ViewModel)instance;
+			return that.OrderDetails;
+		}
+
+		private void set_1_ViewModel_OrderDetails(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.ViewModel)instance;
+			that.OrderDetails = (global::System.Collections.Generic.List<global::DemoMasterDetails.Model.OrderDetails>)Value;
+		}
+
+		private object get_2_OrderInfo_OrderID(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			return that.OrderID;
+		}
+
+		private void set_2_OrderInfo_OrderID(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			that.OrderID = (int)Value;
+		}
+
+		private object get_3_OrderInfo_CustomerID(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			return that.CustomerID;
+		}
+
+		private void set_3_OrderInfo_CustomerID(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			that.CustomerID = (string)Value;
+		}
+
+		private object get_4_OrderInfo_ShippingDate(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			return that.ShippingDate;
+		}
+
+		private void set_4_OrderInfo_ShippingDate(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			that.ShippingDate = (global::System.DateTime)Value;
+		}
+
+		private object get_5_OrderInfo_EmployeeID(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			return that.EmployeeID;
+		}
+
+		private void set_5_OrderInfo_EmployeeID(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			that.EmployeeID = (global::System.Nullable<global::System.Int32>)Value;
+		}
+
+		private object get_6_OrderInfo_ShipCity(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			return that.ShipCity;
+		}
+
+		private void set_6_OrderInfo_ShipCity(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			that.ShipCity = (string)Value;
+		}
+
+		private object get_7_OrderInfo_ShipCountry(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			return that.ShipCountry;
+		}
+
+		private void set_7_OrderInfo_ShipCountry(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderInfo)instance;
+			that.ShipCountry = (string)Value;
+		}
+
+		private object get_8_OrderDetails_OrderID(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			return that.OrderID;
+		}
+
+		private void set_8_OrderDetails_OrderID(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			that.OrderID = (int)Value;
+		}
+
+		private object get_9_OrderDetails_ProductID(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			return that.ProductID;
+		}
+
+		private void set_9_OrderDetails_ProductID(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			that.ProductID = (int)Value;
+		}
+
+		private object get_10_OrderDetails_UnitPrice(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			return that.UnitPrice;
+		}
+
+		private void set_10_OrderDetails_UnitPrice(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			that.UnitPrice = (decimal)Value;
+		}
+
+		private object get_11_OrderDetails_Quantity(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			return that.Quantity;
+		}
+
+		private void set_11_OrderDetails_Quantity(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			that.Quantity = (short)Value;
+		}
+
+		private object get_12_OrderDetails_Discount(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			return that.Discount;
+		}
+
+		private void set_12_OrderDetails_Discount(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			that.Discount = (float)Value;
+		}
+
+		private object get_13_OrderDetails_CustomerID(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			return that.CustomerID;
+		}
+
+		private void set_13_OrderDetails_CustomerID(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			that.CustomerID = (string)Value;
+		}
+
+		private object get_14_OrderDetails_OrderDate(object instance)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			return that.OrderDate;
+		}
+
+		private void set_14_OrderDetails_OrderDate(object instance, object Value)
+		{
+			var that = (global::DemoMasterDetails.Model.OrderDetails)instance;
+			that.OrderDate = (global::System.DateTime)Value;
+		}
+
+		private object get_15_SfDataGrid_ItemsSource(object instance)
+		{
+			var that = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
+			return that.ItemsSource;
+		}
+
+		private void set_15_SfDataGrid_ItemsSource(object instance, object Value)
+		{
+			var that = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
+			that.ItemsSource = Value;
+		}
+
+		private object get_16_SfDataGrid_DetailsViewDefinition(object instance)
+		{
+			var that = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;
+			return that.DetailsViewDefinition;
+		}
+
+		private object get_17_ViewDefinition_RelationalColumn(object instance)
+		{
+			var that = (global::Syncfusion.UI.Xaml.Grid.ViewDefinition)instance;
+			return that.RelationalColumn;
+		}
+
+		private void set_17_ViewDefinition_RelationalColumn(object instance, object Value)
+		{
+			var that = (global::Syncfusion.UI.Xaml.Grid.ViewDefinition)instance;
+			that.RelationalColumn = (string)Value;
+		}
+
+		private object get_18_GridViewDefinition_DataGrid(object instance)
+		{
+			var that = (global::Syncfusion.UI.Xaml.Grid.GridViewDefinition)instance;
+			return that.DataGrid;
+		}
+
+		private void set_18_GridViewDefinition_DataGrid(object instance, object Value)
+		{
+			var that = (global::Syncfusion.UI.Xaml.Grid.GridViewDefinition)instance;
+			that.DataGrid = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)Value;
+		}
+
+		private object get_19_MainPage_PrintCommand(object instance)
+		{
+			var that = (global::DemoMasterDetails.MainPage)instance;
+			return that.PrintCommand;
+		}
+
 		private object get_179_SfDataGrid_NotifyEventsToParentDataGrid(object instance)
 		{
 			var that = (global::Syncfusion.UI.Xaml.Grid.SfDataGrid)instance;

@@ -1,7 +1,409 @@
+namespace DemoMasterDetails
+{
+    public partial class App : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlTypeInfoProvider _provider;
+
+        private global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlTypeInfoProvider Provider
+        {
+            get
+            {
+                if (_provider == null)
+                {
+                    _provider = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlTypeInfoProvider();
+                }
+                return _provider;
+            }
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            return Provider.GetXamlTypeByType(type);
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+        {
+            return Provider.GetXamlTypeByName(fullName);
+        }
+
+        public global::Windows.UI.Xaml.Markup.XmlnsDefinition[] GetXmlnsDefinitions()
+        {
+            return new global::Windows.UI.Xaml.Markup.XmlnsDefinition[0];
+        }
+    }
+}
+
 namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 {
     internal partial class XamlTypeInfoProvider
     {
+        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new global::System.Collections.Generic.Dictionary<global::System.Type, global::Windows.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember> _xamlMembers = new global::System.Collections.Generic.Dictionary<string, global::Windows.UI.Xaml.Markup.IXamlMember>();
+
+        private string[] _typeNameTable = new string[]
+        {
+            "DemoMasterDetails.ViewModel",
+            "Object",
+            "System.Collections.Generic.List`1<DemoMasterDetails.Model.OrderInfo>",
+            "DemoMasterDetails.Model.OrderInfo",
+            "String",
+            "Int32",
+            "System.DateTime",
+            "System.ValueType",
+            "System.Nullable`1<Int32>",
+            "System.Collections.Generic.List`1<DemoMasterDetails.Model.OrderDetails>",
+            "DemoMasterDetails.Model.OrderDetails",
+            "System.Decimal",
+            "Single",
+            "Int16",
+            "Syncfusion.UI.Xaml.Grid.SfDataGrid",
+            "Syncfusion.UI.Xaml.Grid.SfGridBase",
+            "Windows.UI.Xaml.Controls.Control",
+            "Windows.UI.Xaml.Controls.UserControl",
+            "Syncfusion.UI.Xaml.Grid.GridLengthUnitType",
+            "System.Enum",
+            "Syncfusion.UI.Xaml.Grid.NavigationMode",
+            "Syncfusion.UI.Xaml.Grid.GridSelectionMode",
+            "Syncfusion.UI.Xaml.Grid.DetailsViewDefinition",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>",
+            "Syncfusion.UI.Xaml.Grid.ViewDefinition",
+            "Windows.UI.Xaml.DependencyObject",
+            "Syncfusion.UI.Xaml.Grid.Columns",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridColumn>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridColumn>",
+            "Syncfusion.UI.Xaml.Grid.GridColumn",
+            "Syncfusion.UI.Xaml.Grid.GridColumnBase",
+            "Syncfusion.UI.Xaml.Grid.SfGridColumnBase`1<Syncfusion.UI.Xaml.Grid.SfGridBase>",
+            "System.EventHandler`1<System.ComponentModel.PropertyChangedEventArgs>",
+            "System.ComponentModel.PropertyChangedEventArgs",
+            "System.EventArgs",
+            "Syncfusion.UI.Xaml.Grid.FilterRowCondition",
+            "System.ComponentModel.INotifyPropertyChanged",
+            "Syncfusion.Data.DataReflectionMode",
+            "Syncfusion.UI.Xaml.Grid.FilteredFrom",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.FilterPredicate>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.Data.FilterPredicate>",
+            "Syncfusion.Data.FilterPredicate",
+            "Syncfusion.Data.FilterType",
+            "Syncfusion.Data.PredicateType",
+            "Syncfusion.Data.FilterBehavior",
+            "Syncfusion.Data.ColumnFilter",
+            "Syncfusion.UI.Xaml.Grid.GridValidationMode",
+            "System.Collections.Generic.IComparer`1<Syncfusion.UI.Xaml.Grid.CoveredCellInfo>",
+            "Syncfusion.Data.INotifyPropertyChangedWrapper",
+            "System.IDisposable",
+            "Syncfusion.UI.Xaml.Grid.ISelectionController",
+            "Syncfusion.UI.Xaml.Grid.ICellNavigationProvider",
+            "Syncfusion.UI.Xaml.Grid.ICellEditAssist",
+            "Syncfusion.UI.Xaml.Grid.ICellSerializationController",
+            "Syncfusion.UI.Xaml.Grid.IGridPasteController",
+            "System.EventHandler`1<Syncfusion.UI.Xaml.Grid.CurrentCellValueChangedEventArgs>",
+            "System.Windows.Input.ICommand",
+            "Syncfusion.UI.Xaml.Grid.GridColumnSizer",
+            "Syncfusion.UI.Xaml.Grid.ColumnSizerBase`1<Syncfusion.UI.Xaml.Grid.SfDataGrid>",
+            "Syncfusion.Data.ICollectionViewAdv",
+            "System.EventHandler`1<Syncfusion.Data.ViewRefreshedEventArgs>",
+            "System.Collections.Specialized.NotifyCollectionChangedEventHandler",
+            "Syncfusion.UI.Xaml.Grid.NotifyListener",
+            "Syncfusion.UI.Xaml.Collections.ComponentModel.Disposable",
+            "Syncfusion.UI.Xaml.Collections.ComponentModel.NonFinalizeDisposable",
+            "Syncfusion.UI.Xaml.Grid.CoveredCellInfoCollection",
+            "System.Collections.Generic.List`1<Syncfusion.UI.Xaml.Grid.CoveredCellInfo>",
+            "Syncfusion.UI.Xaml.Grid.CoveredCellInfo",
+            "Syncfusion.UI.Xaml.Grid.RowColumnIndex",
+            "Syncfusion.UI.Xaml.Grid.GridCellInfo",
+            "Syncfusion.UI.Xaml.Grid.IEditableCollectionViewAdv",
+            "Syncfusion.Data.NotificationSubscriptionMode",
+            "Syncfusion.Data.IDestructor",
+            "Syncfusion.UI.Xaml.Grid.IRelationalColumn",
+            "Syncfusion.Data.SortComparers",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.SortComparer>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.Data.SortComparer>",
+            "Syncfusion.Data.SortComparer",
+            "System.Collections.Generic.IComparer`1<Object>",
+            "System.Collections.Generic.IEnumerable`1<Object>",
+            "Syncfusion.UI.Xaml.Grid.GroupColumnDescriptions",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>",
+            "Syncfusion.UI.Xaml.Grid.GroupColumnDescription",
+            "Windows.ApplicationModel.Resources.Core.ResourceContext",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>",
+            "Syncfusion.UI.Xaml.Grid.GridSummaryRow",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.ISummaryColumn>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.Data.ISummaryColumn>",
+            "Syncfusion.Data.ISummaryColumn",
+            "Syncfusion.Data.ISummaryAggregate",
+            "Syncfusion.Data.SummaryType",
+            "Syncfusion.UI.Xaml.Grid.UnBoundRows",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>",
+            "Syncfusion.UI.Xaml.Grid.GridUnBoundRow",
+            "Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition",
+            "Syncfusion.UI.Xaml.Grid.ICoveredCells",
+            "Syncfusion.UI.Xaml.Grid.ISerializationController",
+            "Syncfusion.Data.NewItemPlaceholderPosition",
+            "Syncfusion.Data.LiveDataUpdateMode",
+            "Syncfusion.Data.CalculationMode",
+            "Syncfusion.UI.Xaml.Grid.FilterRowPosition",
+            "Syncfusion.UI.Xaml.Grid.RoutedEventArgs`1<Syncfusion.UI.Xaml.Grid.GridPrintSettings>",
+            "Syncfusion.UI.Xaml.Grid.AddNewRowPosition",
+            "Syncfusion.UI.Xaml.Grid.IGridSerializationProvider",
+            "Syncfusion.UI.Xaml.Grid.GridSelectionUnit",
+            "System.Collections.Specialized.NotifyCollectionChangedEventArgs",
+            "Syncfusion.UI.Xaml.Grid.IStackedHeaderRows",
+            "Syncfusion.UI.Xaml.Grid.StackedHeaderRows",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>",
+            "Syncfusion.UI.Xaml.Grid.StackedHeaderRow",
+            "Syncfusion.UI.Xaml.Grid.StackedColumns",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>",
+            "Syncfusion.UI.Xaml.Grid.StackedColumn",
+            "Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior",
+            "Syncfusion.UI.Xaml.Grid.EditTrigger",
+            "Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsModeForCustomType",
+            "Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode",
+            "Syncfusion.UI.Xaml.Grid.SortClickAction",
+            "System.Collections.ObjectModel.ObservableCollection`1<Object>",
+            "System.Collections.ObjectModel.Collection`1<Object>",
+            "Syncfusion.UI.Xaml.Grid.SortColumnDescriptions",
+            "System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>",
+            "System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>",
+            "Syncfusion.UI.Xaml.Grid.SortColumnDescription",
+            "Syncfusion.Data.ListSortDirection",
+            "Syncfusion.UI.Xaml.Grid.GridPasteOption",
+            "Syncfusion.UI.Xaml.Grid.GridCopyOption",
+            "Syncfusion.UI.Xaml.Grid.GridViewDefinition",
+            "Syncfusion.UI.Xaml.Grid.GridTextColumn",
+            "Syncfusion.UI.Xaml.Grid.GridTextColumnBase",
+            "Windows.UI.Xaml.Data.PropertyChangedEventHandler",
+            "Windows.UI.Xaml.Data.PropertyChangedEventArgs",
+            "Syncfusion.UI.Xaml.Grid.GridNumericColumn",
+            "Syncfusion.UI.Xaml.Controls.Input.Parsers",
+            "Syncfusion.UI.Xaml.Controls.Input.PercentDisplayMode",
+            "DemoMasterDetails.MainPage",
+            "Windows.UI.Xaml.Controls.Page",
+            "Boolean",
+            "Prism.Commands.DelegateCommand",
+            "Prism.Commands.DelegateCommandBase",
+            "Double",
+            "Windows.UI.Xaml.Style",
+            "Windows.UI.Xaml.DataTemplate",
+            "Windows.UI.Xaml.Controls.MenuFlyout",
+            "Windows.UI.Xaml.Media.Brush",
+            "Windows.UI.Xaml.Thickness",
+            "Syncfusion.UI.Xaml.Grid.PrintSettings",
+            "Syncfusion.UI.Xaml.Grid.GridColumnResizingController",
+            "Syncfusion.UI.Xaml.Grid.GridRowDragDropController",
+            "Syncfusion.UI.Xaml.Grid.AutoScroller"
+        };
+
+        private global::System.Type[] _typeTable = new global::System.Type[]
+        {
+            typeof(global::DemoMasterDetails.ViewModel),
+            typeof(global::System.Object),
+            typeof(global::System.Collections.Generic.List<global::DemoMasterDetails.Model.OrderInfo>),
+            typeof(global::DemoMasterDetails.Model.OrderInfo),
+            typeof(global::System.String),
+            typeof(global::System.Int32),
+            typeof(global::System.DateTime),
+            typeof(global::System.ValueType),
+            typeof(global::System.Nullable<global::System.Int32>),
+            typeof(global::System.Collections.Generic.List<global::DemoMasterDetails.Model.OrderDetails>),
+            typeof(global::DemoMasterDetails.Model.OrderDetails),
+            typeof(global::System.Decimal),
+            typeof(global::System.Single),
+            typeof(global::System.Int16),
+            typeof(global::Syncfusion.UI.Xaml.Grid.SfDataGrid),
+            typeof(global::Syncfusion.UI.Xaml.Grid.SfGridBase),
+            typeof(global::Windows.UI.Xaml.Controls.Control),
+            typeof(global::Windows.UI.Xaml.Controls.UserControl),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridLengthUnitType),
+            typeof(global::System.Enum),
+            typeof(global::Syncfusion.UI.Xaml.Grid.NavigationMode),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridSelectionMode),
+            typeof(global::Syncfusion.UI.Xaml.Grid.DetailsViewDefinition),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.ViewDefinition>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.ViewDefinition),
+            typeof(global::Windows.UI.Xaml.DependencyObject),
+            typeof(global::Syncfusion.UI.Xaml.Grid.Columns),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.GridColumn>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GridColumn>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridColumn),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridColumnBase),
+            typeof(global::Syncfusion.UI.Xaml.Grid.SfGridColumnBase<global::Syncfusion.UI.Xaml.Grid.SfGridBase>),
+            typeof(global::System.EventHandler<global::System.ComponentModel.PropertyChangedEventArgs>),
+            typeof(global::System.ComponentModel.PropertyChangedEventArgs),
+            typeof(global::System.EventArgs),
+            typeof(global::Syncfusion.UI.Xaml.Grid.FilterRowCondition),
+            typeof(global::System.ComponentModel.INotifyPropertyChanged),
+            typeof(global::Syncfusion.Data.DataReflectionMode),
+            typeof(global::Syncfusion.UI.Xaml.Grid.FilteredFrom),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.Data.FilterPredicate>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.Data.FilterPredicate>),
+            typeof(global::Syncfusion.Data.FilterPredicate),
+            typeof(global::Syncfusion.Data.FilterType),
+            typeof(global::Syncfusion.Data.PredicateType),
+            typeof(global::Syncfusion.Data.FilterBehavior),
+            typeof(global::Syncfusion.Data.ColumnFilter),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridValidationMode),
+            typeof(global::System.Collections.Generic.IComparer<global::Syncfusion.UI.Xaml.Grid.CoveredCellInfo>),
+            typeof(global::Syncfusion.Data.INotifyPropertyChangedWrapper),
+            typeof(global::System.IDisposable),
+            typeof(global::Syncfusion.UI.Xaml.Grid.ISelectionController),
+            typeof(global::Syncfusion.UI.Xaml.Grid.ICellNavigationProvider),
+            typeof(global::Syncfusion.UI.Xaml.Grid.ICellEditAssist),
+            typeof(global::Syncfusion.UI.Xaml.Grid.ICellSerializationController),
+            typeof(global::Syncfusion.UI.Xaml.Grid.IGridPasteController),
+            typeof(global::System.EventHandler<global::Syncfusion.UI.Xaml.Grid.CurrentCellValueChangedEventArgs>),
+            typeof(global::System.Windows.Input.ICommand),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridColumnSizer),
+            typeof(global::Syncfusion.UI.Xaml.Grid.ColumnSizerBase<global::Syncfusion.UI.Xaml.Grid.SfDataGrid>),
+            typeof(global::Syncfusion.Data.ICollectionViewAdv),
+            typeof(global::System.EventHandler<global::Syncfusion.Data.ViewRefreshedEventArgs>),
+            typeof(global::System.Collections.Specialized.NotifyCollectionChangedEventHandler),
+            typeof(global::Syncfusion.UI.Xaml.Grid.NotifyListener),
+            typeof(global::Syncfusion.UI.Xaml.Collections.ComponentModel.Disposable),
+            typeof(global::Syncfusion.UI.Xaml.Collections.ComponentModel.NonFinalizeDisposable),
+            typeof(global::Syncfusion.UI.Xaml.Grid.CoveredCellInfoCollection),
+            typeof(global::System.Collections.Generic.List<global::Syncfusion.UI.Xaml.Grid.CoveredCellInfo>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.CoveredCellInfo),
+            typeof(global::Syncfusion.UI.Xaml.Grid.RowColumnIndex),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridCellInfo),
+            typeof(global::Syncfusion.UI.Xaml.Grid.IEditableCollectionViewAdv),
+            typeof(global::Syncfusion.Data.NotificationSubscriptionMode),
+            typeof(global::Syncfusion.Data.IDestructor),
+            typeof(global::Syncfusion.UI.Xaml.Grid.IRelationalColumn),
+            typeof(global::Syncfusion.Data.SortComparers),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.Data.SortComparer>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.Data.SortComparer>),
+            typeof(global::Syncfusion.Data.SortComparer),
+            typeof(global::System.Collections.Generic.IComparer<global::System.Object>),
+            typeof(global::System.Collections.Generic.IEnumerable<global::System.Object>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GroupColumnDescriptions),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GroupColumnDescription),
+            typeof(global::Windows.ApplicationModel.Resources.Core.ResourceContext),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GridSummaryRow>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridSummaryRow),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.Data.ISummaryColumn>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.Data.ISummaryColumn>),
+            typeof(global::Syncfusion.Data.ISummaryColumn),
+            typeof(global::Syncfusion.Data.ISummaryAggregate),
+            typeof(global::Syncfusion.Data.SummaryType),
+            typeof(global::Syncfusion.UI.Xaml.Grid.UnBoundRows),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow),
+            typeof(global::Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition),
+            typeof(global::Syncfusion.UI.Xaml.Grid.ICoveredCells),
+            typeof(global::Syncfusion.UI.Xaml.Grid.ISerializationController),
+            typeof(global::Syncfusion.Data.NewItemPlaceholderPosition),
+            typeof(global::Syncfusion.Data.LiveDataUpdateMode),
+            typeof(global::Syncfusion.Data.CalculationMode),
+            typeof(global::Syncfusion.UI.Xaml.Grid.FilterRowPosition),
+            typeof(global::Syncfusion.UI.Xaml.Grid.RoutedEventArgs<global::Syncfusion.UI.Xaml.Grid.GridPrintSettings>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.AddNewRowPosition),
+            typeof(global::Syncfusion.UI.Xaml.Grid.IGridSerializationProvider),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridSelectionUnit),
+            typeof(global::System.Collections.Specialized.NotifyCollectionChangedEventArgs),
+            typeof(global::Syncfusion.UI.Xaml.Grid.IStackedHeaderRows),
+            typeof(global::Syncfusion.UI.Xaml.Grid.StackedHeaderRows),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.StackedHeaderRow),
+            typeof(global::Syncfusion.UI.Xaml.Grid.StackedColumns),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.StackedColumn>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.StackedColumn>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.StackedColumn),
+            typeof(global::Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior),
+            typeof(global::Syncfusion.UI.Xaml.Grid.EditTrigger),
+            typeof(global::Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsModeForCustomType),
+            typeof(global::Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode),
+            typeof(global::Syncfusion.UI.Xaml.Grid.SortClickAction),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::System.Object>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::System.Object>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.SortColumnDescriptions),
+            typeof(global::System.Collections.ObjectModel.ObservableCollection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription>),
+            typeof(global::System.Collections.ObjectModel.Collection<global::Syncfusion.UI.Xaml.Grid.SortColumnDescription>),
+            typeof(global::Syncfusion.UI.Xaml.Grid.SortColumnDescription),
+            typeof(global::Syncfusion.Data.ListSortDirection),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridPasteOption),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridCopyOption),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridViewDefinition),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridTextColumn),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridTextColumnBase),
+            typeof(global::System.ComponentModel.PropertyChangedEventHandler),
+            typeof(global::System.ComponentModel.PropertyChangedEventArgs),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridNumericColumn),
+            typeof(global::Syncfusion.UI.Xaml.Controls.Input.Parsers),
+            typeof(global::Syncfusion.UI.Xaml.Controls.Input.PercentDisplayMode),
+            typeof(global::DemoMasterDetails.MainPage),
+            typeof(global::Windows.UI.Xaml.Controls.Page),
+            typeof(global::System.Boolean),
+            typeof(global::Prism.Commands.DelegateCommand),
+            typeof(global::Prism.Commands.DelegateCommandBase),
+            typeof(global::System.Double),
+            typeof(global::Windows.UI.Xaml.Style),
+            typeof(global::Windows.UI.Xaml.DataTemplate),
+            typeof(global::Windows.UI.Xaml.Controls.MenuFlyout),
+            typeof(global::Windows.UI.Xaml.Media.Brush),
+            typeof(global::Windows.UI.Xaml.Thickness),
+            typeof(global::Syncfusion.UI.Xaml.Grid.PrintSettings),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridColumnResizingController),
+            typeof(global::Syncfusion.UI.Xaml.Grid.GridRowDragDropController),
+            typeof(global::Syncfusion.UI.Xaml.Grid.AutoScroller)
+        };
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlTypeByType(global::System.Type type)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType xamlType;
+            if (_xamlTypeCacheByType.TryGetValue(type, out xamlType))
+            {
+                return xamlType;
+            }
+            int typeIndex = global::System.Array.IndexOf(_typeTable, type);
+            return typeIndex == -1 ? null : GetXamlTypeByName(_typeNameTable[typeIndex]);
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlTypeByName(string typeName)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlType xamlType;
+            if (_xamlTypeCacheByName.TryGetValue(typeName, out xamlType))
+            {
+                return xamlType;
+            }
+            int typeIndex = global::System.Array.IndexOf(_typeNameTable, typeName);
+            if (typeIndex == -1)
+            {
+                return null;
+            }
+            xamlType = CreateXamlType(typeIndex);
+            _xamlTypeCacheByName.Add(typeName, xamlType);
+            _xamlTypeCacheByType.TryAdd(_typeTable[typeIndex], xamlType);
+            return xamlType;
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlMember GetMemberByLongName(string longMemberName)
+        {
+            global::Windows.UI.Xaml.Markup.IXamlMember xamlMember;
+            if (!_xamlMembers.TryGetValue(longMemberName, out xamlMember))
+            {
+                xamlMember = CreateXamlMember(longMemberName);
+                if (xamlMember != null)
+                {
+                    _xamlMembers.Add(longMemberName, xamlMember);
+                }
+            }
+            return xamlMember;
+        }
+
         private global::Windows.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
         {
             global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
@@ -31,7 +433,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 xamlType = userType;
                 break;
 
-            case 3: // DemoMasterDetails.OrderInfo
+            case 3: // DemoMasterDetails.Model.OrderInfo
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_3_OrderInfo;
                 userType.AddMemberName("OrderID");
@@ -76,7 +478,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 xamlType = userType;
                 break;
 
-            case 10: // DemoMasterDetails.OrderDetail
+            case 10: // DemoMasterDetails.Model.OrderDetails
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.AddMemberName("OrderID");
                 userType.AddMemberName("ProductID");
@@ -486,6 +888,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 40: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.FilterPredicate>
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.FilterPredicate>"));
+                userType.Activator = Activate_40_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_40_ObservableCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -603,6 +1006,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 58:
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.ColumnSizerBase`1<Syncfusion.UI.Xaml.Grid.SfDataGrid>"));
+                userType.Activator = Activate_58_GridColumnSizer;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
@@ -719,6 +1123,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 75:
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.SortComparer>"));
+                userType.Activator = Activate_75_SortComparers;
                 userType.CollectionAdd = VectorAdd_75_SortComparers;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -758,6 +1163,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 81:
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>"));
+                userType.Activator = Activate_81_GroupColumnDescriptions;
                 userType.CollectionAdd = VectorAdd_81_GroupColumnDescriptions;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -793,6 +1199,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 86: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>"));
+                userType.Activator = Activate_86_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_86_ObservableCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -817,6 +1224,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 89: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.ISummaryColumn>
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.ISummaryColumn>"));
+                userType.Activator = Activate_89_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_89_ObservableCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -856,6 +1264,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 94:
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>"));
+                userType.Activator = Activate_94_UnBoundRows;
                 userType.CollectionAdd = VectorAdd_94_UnBoundRows;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -980,6 +1389,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 111:
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>"));
+                userType.Activator = Activate_111_StackedHeaderRows;
                 userType.CollectionAdd = VectorAdd_111_StackedHeaderRows;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -1009,6 +1419,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 115:
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>"));
+                userType.Activator = Activate_115_StackedColumns;
                 userType.CollectionAdd = VectorAdd_115_StackedColumns;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -1078,6 +1489,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 124: // System.Collections.ObjectModel.ObservableCollection`1<System.Object>
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Object>"));
+                userType.Activator = Activate_124_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_124_ObservableCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -1092,6 +1504,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 126:
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>"));
+                userType.Activator = Activate_126_SortColumnDescriptions;
                 userType.CollectionAdd = VectorAdd_126_SortColumnDescriptions;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
@@ -1228,8 +1641,516 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 xamlType = userType;
                 break;
+
+            case 146: // System.Double
+                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 147: // Windows.UI.Xaml.Style
+                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 148: // Windows.UI.Xaml.DataTemplate
+                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 149: // Windows.UI.Xaml.Controls.MenuFlyout
+                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 150: // Windows.UI.Xaml.Media.Brush
+                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 151: // Windows.UI.Xaml.Thickness
+                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                break;
+
+            case 152: // Syncfusion.UI.Xaml.Grid.PrintSettings
+                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.Activator = Activate_107_PrintSettings;
+                xamlType = userType;
+                break;
+
+            case 153: // Syncfusion.UI.Xaml.Grid.GridColumnResizingController
+                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.Activator = Activate_57_GridColumnResizingController;
+                xamlType = userType;
+                break;
+
+            case 154: // Syncfusion.UI.Xaml.Grid.GridRowDragDropController
+                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.Activator = Activate_62_GridRowDragDropController;
+                xamlType = userType;
+                break;
+
+            case 155: // Syncfusion.UI.Xaml.Grid.AutoScroller
+                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType.Activator = Activate_74_AutoScroller;
+                xamlType = userType;
+                break;
             }
             return xamlType;
+        }
+
+        private global::Windows.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
+        {
+            global::Windows.UI.Xaml.Markup.XamlMember xamlMember = null;
+
+            switch (longMemberName)
+            {
+            case "DemoMasterDetails.ViewModel.OrdersInfo":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.Collections.Generic.List`1<DemoMasterDetails.Model.OrderInfo>");
+                xamlMember.Getter = get_0_ViewModel_OrdersInfo;
+                xamlMember.Setter = set_0_ViewModel_OrdersInfo;
+                break;
+
+            case "DemoMasterDetails.ViewModel.OrderDetails":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.Collections.Generic.List`1<DemoMasterDetails.Model.OrderDetails>");
+                xamlMember.Getter = get_1_ViewModel_OrderDetails;
+                xamlMember.Setter = set_1_ViewModel_OrderDetails;
+                break;
+
+            case "DemoMasterDetails.Model.OrderInfo.OrderID":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int32");
+                xamlMember.Getter = get_2_OrderInfo_OrderID;
+                xamlMember.Setter = set_2_OrderInfo_OrderID;
+                break;
+
+            case "DemoMasterDetails.Model.OrderInfo.CustomerID":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember.Getter = get_3_OrderInfo_CustomerID;
+                xamlMember.Setter = set_3_OrderInfo_CustomerID;
+                break;
+
+            case "DemoMasterDetails.Model.OrderInfo.ShippingDate":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.DateTime");
+                xamlMember.Getter = get_4_OrderInfo_ShippingDate;
+                xamlMember.Setter = set_4_OrderInfo_ShippingDate;
+                break;
+
+            case "DemoMasterDetails.Model.OrderInfo.EmployeeID":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.Nullable`1<Int32>");
+                xamlMember.Getter = get_5_OrderInfo_EmployeeID;
+                xamlMember.Setter = set_5_OrderInfo_EmployeeID;
+                break;
+
+            case "DemoMasterDetails.Model.OrderInfo.ShipCity":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember.Getter = get_6_OrderInfo_ShipCity;
+                xamlMember.Setter = set_6_OrderInfo_ShipCity;
+                break;
+
+            case "DemoMasterDetails.Model.OrderInfo.ShipCountry":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember.Getter = get_7_OrderInfo_ShipCountry;
+                xamlMember.Setter = set_7_OrderInfo_ShipCountry;
+                break;
+
+            case "DemoMasterDetails.Model.OrderDetails.OrderID":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int32");
+                xamlMember.Getter = get_8_OrderDetails_OrderID;
+                xamlMember.Setter = set_8_OrderDetails_OrderID;
+                break;
+
+            case "DemoMasterDetails.Model.OrderDetails.ProductID":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int32");
+                xamlMember.Getter = get_9_OrderDetails_ProductID;
+                xamlMember.Setter = set_9_OrderDetails_ProductID;
+                break;
+
+            case "DemoMasterDetails.Model.OrderDetails.UnitPrice":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.Decimal");
+                xamlMember.Getter = get_10_OrderDetails_UnitPrice;
+                xamlMember.Setter = set_10_OrderDetails_UnitPrice;
+                break;
+
+            case "DemoMasterDetails.Model.OrderDetails.Quantity":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int16");
+                xamlMember.Getter = get_11_OrderDetails_Quantity;
+                xamlMember.Setter = set_11_OrderDetails_Quantity;
+                break;
+
+            case "DemoMasterDetails.Model.OrderDetails.Discount":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Single");
+                xamlMember.Getter = get_12_OrderDetails_Discount;
+                xamlMember.Setter = set_12_OrderDetails_Discount;
+                break;
+
+            case "DemoMasterDetails.Model.OrderDetails.CustomerID":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember.Getter = get_13_OrderDetails_CustomerID;
+                xamlMember.Setter = set_13_OrderDetails_CustomerID;
+                break;
+
+            case "DemoMasterDetails.Model.OrderDetails.OrderDate":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.DateTime");
+                xamlMember.Getter = get_14_OrderDetails_OrderDate;
+                xamlMember.Setter = set_14_OrderDetails_OrderDate;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.ItemsSource":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Object");
+                xamlMember.Getter = get_15_SfDataGrid_ItemsSource;
+                xamlMember.Setter = set_15_SfDataGrid_ItemsSource;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.DetailsViewDefinition":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.DetailsViewDefinition");
+                xamlMember.Getter = get_16_SfDataGrid_DetailsViewDefinition;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.ViewDefinition.RelationalColumn":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember.Getter = get_17_ViewDefinition_RelationalColumn;
+                xamlMember.Setter = set_17_ViewDefinition_RelationalColumn;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.GridViewDefinition.DataGrid":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.SfDataGrid");
+                xamlMember.Getter = get_18_GridViewDefinition_DataGrid;
+                xamlMember.Setter = set_18_GridViewDefinition_DataGrid;
+                break;
+
+            case "DemoMasterDetails.MainPage.PrintCommand":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Prism.Commands.DelegateCommand");
+                xamlMember.Getter = get_19_MainPage_PrintCommand;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.NotifyEventsToParentDataGrid":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_179_SfDataGrid_NotifyEventsToParentDataGrid;
+                xamlMember.Setter = set_179_SfDataGrid_NotifyEventsToParentDataGrid;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupDropAreaStyle":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Style");
+                xamlMember.Getter = get_180_SfDataGrid_GroupDropAreaStyle;
+                xamlMember.Setter = set_180_SfDataGrid_GroupDropAreaStyle;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupDropAreaText":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember.Getter = get_181_SfDataGrid_GroupDropAreaText;
+                xamlMember.Setter = set_181_SfDataGrid_GroupDropAreaText;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.LiveDataUpdateMode":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.Data.LiveDataUpdateMode");
+                xamlMember.Getter = get_182_SfDataGrid_LiveDataUpdateMode;
+                xamlMember.Setter = set_182_SfDataGrid_LiveDataUpdateMode;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.SummaryCalculationMode":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.Data.CalculationMode");
+                xamlMember.Getter = get_183_SfDataGrid_SummaryCalculationMode;
+                xamlMember.Setter = set_183_SfDataGrid_SummaryCalculationMode;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AutoExpandGroups":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_184_SfDataGrid_AutoExpandGroups;
+                xamlMember.Setter = set_184_SfDataGrid_AutoExpandGroups;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AllowDraggingRows":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_185_SfDataGrid_AllowDraggingRows;
+                xamlMember.Setter = set_185_SfDataGrid_AllowDraggingRows;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AllowDeleting":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_186_SfDataGrid_AllowDeleting;
+                xamlMember.Setter = set_186_SfDataGrid_AllowDeleting;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.DetailsViewDataGridStyle":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Style");
+                xamlMember.Getter = get_187_SfDataGrid_DetailsViewDataGridStyle;
+                xamlMember.Setter = set_187_SfDataGrid_DetailsViewDataGridStyle;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AllowFiltering":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_188_SfDataGrid_AllowFiltering;
+                xamlMember.Setter = set_188_SfDataGrid_AllowFiltering;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.CanUseViewFilter":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_189_SfDataGrid_CanUseViewFilter;
+                xamlMember.Setter = set_189_SfDataGrid_CanUseViewFilter;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.FilterPopupStyle":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Style");
+                xamlMember.Getter = get_190_SfDataGrid_FilterPopupStyle;
+                xamlMember.Setter = set_190_SfDataGrid_FilterPopupStyle;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.FilterPopupTemplate":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.DataTemplate");
+                xamlMember.Getter = get_191_SfDataGrid_FilterPopupTemplate;
+                xamlMember.Setter = set_191_SfDataGrid_FilterPopupTemplate;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.FilterRowPosition":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.FilterRowPosition");
+                xamlMember.Getter = get_192_SfDataGrid_FilterRowPosition;
+                xamlMember.Setter = set_192_SfDataGrid_FilterRowPosition;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.ShowDetailsViewIndentCell":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_193_SfDataGrid_ShowDetailsViewIndentCell;
+                xamlMember.Setter = set_193_SfDataGrid_ShowDetailsViewIndentCell;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.ReuseRowsOnItemssourceChange":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_194_SfDataGrid_ReuseRowsOnItemssourceChange;
+                xamlMember.Setter = set_194_SfDataGrid_ReuseRowsOnItemssourceChange;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.CanMaintainScrollPosition":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_195_SfDataGrid_CanMaintainScrollPosition;
+                xamlMember.Setter = set_195_SfDataGrid_CanMaintainScrollPosition;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupDropItemContextMenu":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
+                xamlMember.Getter = get_196_SfDataGrid_GroupDropItemContextMenu;
+                xamlMember.Setter = set_196_SfDataGrid_GroupDropItemContextMenu;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupDropAreaContextMenu":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
+                xamlMember.Getter = get_197_SfDataGrid_GroupDropAreaContextMenu;
+                xamlMember.Setter = set_197_SfDataGrid_GroupDropAreaContextMenu;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupSummaryContextMenu":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
+                xamlMember.Getter = get_198_SfDataGrid_GroupSummaryContextMenu;
+                xamlMember.Setter = set_198_SfDataGrid_GroupSummaryContextMenu;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.TableSummaryContextMenu":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
+                xamlMember.Getter = get_199_SfDataGrid_TableSummaryContextMenu;
+                xamlMember.Setter = set_199_SfDataGrid_TableSummaryContextMenu;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupCaptionContextMenu":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
+                xamlMember.Getter = get_200_SfDataGrid_GroupCaptionContextMenu;
+                xamlMember.Setter = set_200_SfDataGrid_GroupCaptionContextMenu;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.RowHoverHighlightingBrush":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Media.Brush");
+                xamlMember.Getter = get_201_SfDataGrid_RowHoverHighlightingBrush;
+                xamlMember.Setter = set_201_SfDataGrid_RowHoverHighlightingBrush;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AllowRowHoverHighlighting":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_202_SfDataGrid_AllowRowHoverHighlighting;
+                xamlMember.Setter = set_202_SfDataGrid_AllowRowHoverHighlighting;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AddNewRowPosition":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.AddNewRowPosition");
+                xamlMember.Getter = get_203_SfDataGrid_AddNewRowPosition;
+                xamlMember.Setter = set_203_SfDataGrid_AddNewRowPosition;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.ExpanderColumnWidth":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Double");
+                xamlMember.Getter = get_204_SfDataGrid_ExpanderColumnWidth;
+                xamlMember.Setter = set_204_SfDataGrid_ExpanderColumnWidth;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.IndentColumnWidth":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Double");
+                xamlMember.Getter = get_205_SfDataGrid_IndentColumnWidth;
+                xamlMember.Setter = set_205_SfDataGrid_IndentColumnWidth;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.PrintSettings":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.PrintSettings");
+                xamlMember.Getter = get_206_SfDataGrid_PrintSettings;
+                xamlMember.Setter = set_206_SfDataGrid_PrintSettings;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.CurrentItem":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Object");
+                xamlMember.Getter = get_207_SfDataGrid_CurrentItem;
+                xamlMember.Setter = set_207_SfDataGrid_CurrentItem;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.SelectionUnit":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.GridSelectionUnit");
+                xamlMember.Getter = get_208_SfDataGrid_SelectionUnit;
+                xamlMember.Setter = set_208_SfDataGrid_SelectionUnit;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.CurrentCellInfo":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.GridCellInfo");
+                xamlMember.Getter = get_209_SfDataGrid_CurrentCellInfo;
+                xamlMember.Setter = set_209_SfDataGrid_CurrentCellInfo;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.CurrentColumn":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.GridColumn");
+                xamlMember.Getter = get_210_SfDataGrid_CurrentColumn;
+                xamlMember.Setter = set_210_SfDataGrid_CurrentColumn;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.EnableDataVirtualization":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_211_SfDataGrid_EnableDataVirtualization;
+                xamlMember.Setter = set_211_SfDataGrid_EnableDataVirtualization;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AutoGenerateRelations":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_212_SfDataGrid_AutoGenerateRelations;
+                xamlMember.Setter = set_212_SfDataGrid_AutoGenerateRelations;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.SelectedDetailsViewGrid":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.SfDataGrid");
+                xamlMember.Getter = get_213_SfDataGrid_SelectedDetailsViewGrid;
+                xamlMember.Setter = set_213_SfDataGrid_SelectedDetailsViewGrid;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.HideEmptyGridViewDefinition":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_214_SfDataGrid_HideEmptyGridViewDefinition;
+                xamlMember.Setter = set_214_SfDataGrid_HideEmptyGridViewDefinition;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.DetailsViewPadding":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Thickness");
+                xamlMember.Getter = get_215_SfDataGrid_DetailsViewPadding;
+                xamlMember.Setter = set_215_SfDataGrid_DetailsViewPadding;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.NotifyListener":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.NotifyListener");
+                xamlMember.Getter = get_216_SfDataGrid_NotifyListener;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfDataGrid.IsListenerSuspended":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_217_SfDataGrid_IsListenerSuspended;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.StackedHeaderRows":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.StackedHeaderRows");
+                xamlMember.Getter = get_218_SfGridBase_StackedHeaderRows;
+                xamlMember.Setter = set_218_SfGridBase_StackedHeaderRows;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.StackedHeaderRow.Name":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember.Getter = get_219_StackedHeaderRow_Name;
+                xamlMember.Setter = set_219_StackedHeaderRow_Name;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.StackedHeaderRow.StackedColumns":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.StackedColumns");
+                xamlMember.Getter = get_220_StackedHeaderRow_StackedColumns;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.StackedColumn.ChildColumns":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember.Getter = get_221_StackedColumn_ChildColumns;
+                xamlMember.Setter = set_221_StackedColumn_ChildColumns;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.StackedColumn.HeaderText":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember.Getter = get_222_StackedColumn_HeaderText;
+                xamlMember.Setter = set_222_StackedColumn_HeaderText;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.StackedColumn.MappingName":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember.Getter = get_223_StackedColumn_MappingName;
+                xamlMember.Setter = set_223_StackedColumn_MappingName;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.FooterColumnCount":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int32");
+                xamlMember.Getter = get_224_SfGridBase_FooterColumnCount;
+                xamlMember.Setter = set_224_SfGridBase_FooterColumnCount;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.AllowEditing":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_225_SfGridBase_AllowEditing;
+                xamlMember.Setter = set_225_SfGridBase_AllowEditing;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.IsReadOnly":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_226_SfGridBase_IsReadOnly;
+                xamlMember.Setter = set_226_SfGridBase_IsReadOnly;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.AllowSorting":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_227_SfGridBase_AllowSorting;
+                xamlMember.Setter = set_227_SfGridBase_AllowSorting;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.AllowSelectionOnPointerPressed":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_228_SfGridBase_AllowSelectionOnPointerPressed;
+                xamlMember.Setter = set_228_SfGridBase_AllowSelectionOnPointerPressed;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.EditorSelectionBehavior":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior");
+                xamlMember.Getter = get_229_SfGridBase_EditorSelectionBehavior;
+                xamlMember.Setter = set_229_SfGridBase_EditorSelectionBehavior;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.EditTrigger":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.EditTrigger");
+                xamlMember.Getter = get_230_SfGridBase_EditTrigger;
+                xamlMember.Setter = set_230_SfGridBase_EditTrigger;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.CurrentCellBorderThickness":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Thickness");
+                xamlMember.Getter = get_231_SfGridBase_CurrentCellBorderThickness;
+                xamlMember.Setter = set_231_SfGridBase_CurrentCellBorderThickness;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.CurrentCellBorderBrush":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Media.Brush");
+                xamlMember.Getter = get_232_SfGridBase_CurrentCellBorderBrush;
+                xamlMember.Setter = set_232_SfGridBase_CurrentCellBorderBrush;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.FrozenColumnCount":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int32");
+                xamlMember.Getter = get_233_SfGridBase_FrozenColumnCount;
+                xamlMember.Setter = set_233_SfGridBase_FrozenColumnCount;
+                break;
+
+            case "Syncfusion.UI.Xaml.Grid.SfGridBase.ShowRowHeader":
+                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember.Getter = get_234_SfGridBase_ShowRowHeader;
+                xamlMember.Setter = set_234_SfGridBase_ShowRowHeader;
+                break;
+            }
+            return xamlMember;
         }
     }
 }
