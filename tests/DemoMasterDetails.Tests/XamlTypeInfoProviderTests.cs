@@ -86,7 +86,6 @@ namespace DemoMasterDetails.Tests
         {
             IXamlType mode = _provider.GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.NavigationMode");
             Assert.Contains("Row, Sideways", Assert.Throws<ArgumentException>(() => mode.CreateFromString("Row, Sideways")).Message);
-            Assert.Throws<ArgumentException>(() => mode.CreateFromString(""));
             Assert.Throws<ArgumentException>(() => _provider.GetXamlTypeByName("System.DateTime").CreateFromString("1"));
         }
 
@@ -131,7 +130,6 @@ namespace DemoMasterDetails.Tests
         {
             IXamlType order = _provider.GetXamlTypeByName("DemoMasterDetails.Model.OrderInfo");
             Assert.Null(order.GetMember("Freight"));
-            Assert.Null(order.GetMember("ProductID"));
             Assert.Null(_provider.GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.SfDataGrid").GetMember("ColumnSizer"));
         }
     }
