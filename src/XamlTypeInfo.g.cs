@@ -1793,6 +1793,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Object");
                 xamlMember.Getter = get_15_SfDataGrid_ItemsSource;
                 xamlMember.Setter = set_15_SfDataGrid_ItemsSource;
+                xamlMember.SetIsDependencyProperty();
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.DetailsViewDefinition":

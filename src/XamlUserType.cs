@@ -194,7 +194,7 @@ namespace Windows.UI.Xaml.Markup
 
         public bool IsAttachable => false;
 
-        public bool IsDependencyProperty => false;
+        public bool IsDependencyProperty { get; private set; }
 
         public bool IsReadOnly => Setter == null;
 
@@ -218,6 +218,11 @@ namespace Windows.UI.Xaml.Markup
                 throw new global::System.InvalidOperationException("SetValue: " + Name + " is read-only");
             }
             Setter(instance, value);
+        }
+
+        public void SetIsDependencyProperty()
+        {
+            IsDependencyProperty = true;
         }
     }
 }

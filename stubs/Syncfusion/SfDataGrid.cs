@@ -28,7 +28,14 @@ namespace Syncfusion.UI.Xaml.Grid
 
     public class SfDataGrid : SfGridBase
     {
-        public object ItemsSource { get; set; }
+        public static readonly DependencyProperty ItemsSourceProperty = DependencyProperty.Register(nameof(ItemsSource), typeof(object), typeof(SfDataGrid), null);
+
+        public object ItemsSource
+        {
+            get { return GetValue(ItemsSourceProperty); }
+            set { SetValue(ItemsSourceProperty, value); }
+        }
+
         public DetailsViewDefinition DetailsViewDefinition { get; } = new DetailsViewDefinition();
         public bool NotifyEventsToParentDataGrid { get; set; }
         public Style GroupDropAreaStyle { get; set; }

@@ -115,6 +115,8 @@ namespace DemoMasterDetails.Tests
             Assert.Equal("Boolean", grid.GetMember("AllowFiltering").Type.FullName);
             Assert.True(grid.GetMember("PrintSettings").Type.IsConstructible);
             Assert.Same(grid.GetMember("ItemsSource"), _provider.GetMemberByLongName("Syncfusion.UI.Xaml.Grid.SfDataGrid.ItemsSource"));
+            Assert.True(grid.GetMember("ItemsSource").IsDependencyProperty);
+            Assert.False(_provider.GetXamlTypeByName("DemoMasterDetails.Model.OrderInfo").GetMember("ShipCity").IsDependencyProperty);
         }
 
         [Fact]
