@@ -64,7 +64,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
             return new global::Syncfusion.Data.FilterPredicate();
         }
 
-        private global::System.Object Activate_57_GridColumnResizingController()
+        private global::System.Object Activate_153_GridColumnResizingController()
         {
             return new global::Syncfusion.UI.Xaml.Grid.GridColumnResizingController();
         }
@@ -79,7 +79,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
             return new global::Syncfusion.UI.Xaml.Grid.ColumnSizerBase<global::Syncfusion.UI.Xaml.Grid.SfDataGrid>();
         }
 
-        private global::System.Object Activate_62_GridRowDragDropController()
+        private global::System.Object Activate_154_GridRowDragDropController()
         {
             return new global::Syncfusion.UI.Xaml.Grid.GridRowDragDropController();
         }
@@ -99,7 +99,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
             return new global::System.Collections.Generic.List<global::Syncfusion.UI.Xaml.Grid.CoveredCellInfo>();
         }
 
-        private global::System.Object Activate_74_AutoScroller()
+        private global::System.Object Activate_155_AutoScroller()
         {
             return new global::Syncfusion.UI.Xaml.Grid.AutoScroller();
         }
@@ -189,7 +189,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
             return new global::Syncfusion.UI.Xaml.Grid.GridUnBoundRow();
         }
 
-        private global::System.Object Activate_107_PrintSettings()
+        private global::System.Object Activate_152_PrintSettings()
         {
             return new global::Syncfusion.UI.Xaml.Grid.PrintSettings();
         }

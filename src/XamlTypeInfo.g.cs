@@ -1668,25 +1668,25 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
             case 152: // Syncfusion.UI.Xaml.Grid.PrintSettings
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
-                userType.Activator = Activate_107_PrintSettings;
+                userType.Activator = Activate_152_PrintSettings;
                 xamlType = userType;
                 break;
 
             case 153: // Syncfusion.UI.Xaml.Grid.GridColumnResizingController
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
-                userType.Activator = Activate_57_GridColumnResizingController;
+                userType.Activator = Activate_153_GridColumnResizingController;
                 xamlType = userType;
                 break;
 
             case 154: // Syncfusion.UI.Xaml.Grid.GridRowDragDropController
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
-                userType.Activator = Activate_62_GridRowDragDropController;
+                userType.Activator = Activate_154_GridRowDragDropController;
                 xamlType = userType;
                 break;
 
             case 155: // Syncfusion.UI.Xaml.Grid.AutoScroller
                 userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
-                userType.Activator = Activate_74_AutoScroller;
+                userType.Activator = Activate_155_AutoScroller;
                 xamlType = userType;
                 break;
             }
