@@ -357,8 +357,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
         private void VectorAdd_60_ICollectionViewAdv(global::System.Object instance, global::System.Object item)
         {
             global::System.Collections.Generic.ICollection<global::System.Object> that = (global::System.Collections.Generic.ICollection<global::System.Object>)instance;
-            global::System.Object itemTyped = (global::System.Object)item;
-            that.Add(itemTyped);
+            that.Add(item);
         }
 
         private void VectorAdd_66_CoveredCellInfoCollection(global::System.Object instance, global::System.Object item)
@@ -511,15 +510,13 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
         private void VectorAdd_124_ObservableCollection(global::System.Object instance, global::System.Object item)
         {
             global::System.Collections.Generic.ICollection<global::System.Object> that = (global::System.Collections.Generic.ICollection<global::System.Object>)instance;
-            global::System.Object itemTyped = (global::System.Object)item;
-            that.Add(itemTyped);
+            that.Add(item);
         }
 
         private void VectorAdd_125_Collection(global::System.Object instance, global::System.Object item)
         {
             global::System.Collections.Generic.ICollection<global::System.Object> that = (global::System.Collections.Generic.ICollection<global::System.Object>)instance;
-            global::System.Object itemTyped = (global::System.Object)item;
-            that.Add(itemTyped);
+            that.Add(item);
         }
 
         private void VectorAdd_126_SortColumnDescriptions(global::System.Object instance, global::System.Object item)
