@@ -407,14 +407,14 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
         private global::Windows.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)
         {
             global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
-            global::Windows.UI.Xaml.Markup.XamlUserType userType;
+            global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType userType;
             string typeName = _typeNameTable[typeIndex];
             global::System.Type type = _typeTable[typeIndex];
 
             switch (typeIndex)
             {
             case 0: // DemoMasterDetails.ViewModel
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_0_ViewModel;
                 userType.AddMemberName("OrdersInfo");
                 userType.AddMemberName("OrderDetails");
@@ -423,18 +423,18 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 1: // System.Object
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 2:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.CollectionAdd = VectorAdd_2_List;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 3: // DemoMasterDetails.Model.OrderInfo
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_3_OrderInfo;
                 userType.AddMemberName("OrderID");
                 userType.AddMemberName("CustomerID");
@@ -447,39 +447,39 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 4: // System.String
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 5: // System.Int32
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 6: // System.DateTime
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 7: // System.ValueType
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 xamlType = userType;
                 break;
 
             case 8:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 9:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.CollectionAdd = VectorAdd_9_List;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 10: // DemoMasterDetails.Model.OrderDetails
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.AddMemberName("OrderID");
                 userType.AddMemberName("ProductID");
                 userType.AddMemberName("UnitPrice");
@@ -492,21 +492,21 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 11:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 12: // System.Single
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 13: // System.Int16
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 14: // Syncfusion.UI.Xaml.Grid.SfDataGrid
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.SfGridBase"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.SfGridBase"));
                 userType.Activator = Activate_14_SfDataGrid;
                 userType.AddMemberName("ColumnSizer");
                 userType.AddMemberName("ItemsSource");
@@ -619,7 +619,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 15: // Syncfusion.UI.Xaml.Grid.SfGridBase
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
                 userType.Activator = Activate_15_SfGridBase;
                 userType.AddMemberName("AutoGenerateColumns");
                 userType.AddMemberName("NavigationMode");
@@ -663,15 +663,15 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 16: // Windows.UI.Xaml.Controls.Control
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 17: // Windows.UI.Xaml.Controls.UserControl
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 18: // Syncfusion.UI.Xaml.Grid.GridLengthUnitType
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", global::Syncfusion.UI.Xaml.Grid.GridLengthUnitType.None);
                 userType.AddEnumValue("Auto", global::Syncfusion.UI.Xaml.Grid.GridLengthUnitType.Auto);
                 userType.AddEnumValue("AutoWithLastColumnFill", global::Syncfusion.UI.Xaml.Grid.GridLengthUnitType.AutoWithLastColumnFill);
@@ -683,19 +683,19 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 19: // System.Enum
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                 xamlType = userType;
                 break;
 
             case 20: // Syncfusion.UI.Xaml.Grid.NavigationMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Cell", global::Syncfusion.UI.Xaml.Grid.NavigationMode.Cell);
                 userType.AddEnumValue("Row", global::Syncfusion.UI.Xaml.Grid.NavigationMode.Row);
                 xamlType = userType;
                 break;
 
             case 21: // Syncfusion.UI.Xaml.Grid.GridSelectionMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", global::Syncfusion.UI.Xaml.Grid.GridSelectionMode.None);
                 userType.AddEnumValue("Single", global::Syncfusion.UI.Xaml.Grid.GridSelectionMode.Single);
                 userType.AddEnumValue("Multiple", global::Syncfusion.UI.Xaml.Grid.GridSelectionMode.Multiple);
@@ -704,59 +704,59 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 22:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>"));
                 userType.CollectionAdd = VectorAdd_22_DetailsViewDefinition;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 23: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>"));
                 userType.Activator = Activate_23_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_23_ObservableCollection;
                 xamlType = userType;
                 break;
 
             case 24: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.ViewDefinition>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_24_Collection;
                 userType.CollectionAdd = VectorAdd_24_Collection;
                 xamlType = userType;
                 break;
 
             case 25: // Syncfusion.UI.Xaml.Grid.ViewDefinition
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.AddMemberName("RelationalColumn");
                 xamlType = userType;
                 break;
 
             case 26: // Windows.UI.Xaml.DependencyObject
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 27:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridColumn>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridColumn>"));
                 userType.CollectionAdd = VectorAdd_27_Columns;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 28: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridColumn>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridColumn>"));
                 userType.Activator = Activate_28_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_28_ObservableCollection;
                 xamlType = userType;
                 break;
 
             case 29: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_29_Collection;
                 userType.CollectionAdd = VectorAdd_29_Collection;
                 xamlType = userType;
                 break;
 
             case 30: // Syncfusion.UI.Xaml.Grid.GridColumn
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridColumnBase"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridColumnBase"));
                 userType.AddMemberName("ColumnMemberType");
                 userType.AddMemberName("FilterRowCellStyle");
                 userType.AddMemberName("UseBindingValue");
@@ -785,7 +785,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 31: // Syncfusion.UI.Xaml.Grid.GridColumnBase
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.SfGridColumnBase`1<Syncfusion.UI.Xaml.Grid.SfGridBase>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.SfGridColumnBase`1<Syncfusion.UI.Xaml.Grid.SfGridBase>"));
                 userType.AddMemberName("IsAutoGenerated");
                 userType.AddMemberName("ActualWidth");
                 userType.AddMemberName("MappingName");
@@ -823,27 +823,27 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 32: // Syncfusion.UI.Xaml.Grid.SfGridColumnBase`1<Syncfusion.UI.Xaml.Grid.SfGridBase>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_32_SfGridColumnBase;
                 xamlType = userType;
                 break;
 
             case 33: // System.EventHandler`1<System.ComponentModel.PropertyChangedEventArgs>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 34: // System.ComponentModel.PropertyChangedEventArgs
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 35: // System.EventArgs
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 36: // Syncfusion.UI.Xaml.Grid.FilterRowCondition
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("LessThan", global::Syncfusion.UI.Xaml.Grid.FilterRowCondition.LessThan);
                 userType.AddEnumValue("LessThanOrEqual", global::Syncfusion.UI.Xaml.Grid.FilterRowCondition.LessThanOrEqual);
                 userType.AddEnumValue("GreaterThanOrEqual", global::Syncfusion.UI.Xaml.Grid.FilterRowCondition.GreaterThanOrEqual);
@@ -866,11 +866,11 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 37: // System.ComponentModel.INotifyPropertyChanged
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 38: // Syncfusion.Data.DataReflectionMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Default", global::Syncfusion.Data.DataReflectionMode.Default);
                 userType.AddEnumValue("Display", global::Syncfusion.Data.DataReflectionMode.Display);
                 userType.AddEnumValue("Value", global::Syncfusion.Data.DataReflectionMode.Value);
@@ -878,7 +878,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 39: // Syncfusion.UI.Xaml.Grid.FilteredFrom
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("CheckboxFilter", global::Syncfusion.UI.Xaml.Grid.FilteredFrom.CheckboxFilter);
                 userType.AddEnumValue("AdvancedFilter", global::Syncfusion.UI.Xaml.Grid.FilteredFrom.AdvancedFilter);
                 userType.AddEnumValue("FilterRow", global::Syncfusion.UI.Xaml.Grid.FilteredFrom.FilterRow);
@@ -887,7 +887,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 40: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.FilterPredicate>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.FilterPredicate>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.FilterPredicate>"));
                 userType.Activator = Activate_40_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_40_ObservableCollection;
                 userType.SetIsReturnTypeStub();
@@ -895,14 +895,14 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 41: // System.Collections.ObjectModel.Collection`1<Syncfusion.Data.FilterPredicate>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_41_Collection;
                 userType.CollectionAdd = VectorAdd_41_Collection;
                 xamlType = userType;
                 break;
 
             case 42: // Syncfusion.Data.FilterPredicate
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_42_FilterPredicate;
                 userType.AddMemberName("FilterType");
                 userType.AddMemberName("FilterValue");
@@ -914,7 +914,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 43: // Syncfusion.Data.FilterType
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("LessThan", global::Syncfusion.Data.FilterType.LessThan);
                 userType.AddEnumValue("LessThanOrEqual", global::Syncfusion.Data.FilterType.LessThanOrEqual);
                 userType.AddEnumValue("Equals", global::Syncfusion.Data.FilterType.Equals);
@@ -931,7 +931,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 44: // Syncfusion.Data.PredicateType
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("And", global::Syncfusion.Data.PredicateType.And);
                 userType.AddEnumValue("Or", global::Syncfusion.Data.PredicateType.Or);
                 userType.AddEnumValue("AndAlso", global::Syncfusion.Data.PredicateType.AndAlso);
@@ -940,136 +940,136 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 45: // Syncfusion.Data.FilterBehavior
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("StronglyTyped", global::Syncfusion.Data.FilterBehavior.StronglyTyped);
                 userType.AddEnumValue("StringTyped", global::Syncfusion.Data.FilterBehavior.StringTyped);
                 xamlType = userType;
                 break;
 
             case 46: // Syncfusion.Data.ColumnFilter
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Value", global::Syncfusion.Data.ColumnFilter.Value);
                 userType.AddEnumValue("DisplayText", global::Syncfusion.Data.ColumnFilter.DisplayText);
                 xamlType = userType;
                 break;
 
             case 47: // Syncfusion.UI.Xaml.Grid.GridValidationMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("InView", global::Syncfusion.UI.Xaml.Grid.GridValidationMode.InView);
                 userType.AddEnumValue("None", global::Syncfusion.UI.Xaml.Grid.GridValidationMode.None);
                 xamlType = userType;
                 break;
 
             case 48: // System.Collections.Generic.IComparer`1<Syncfusion.UI.Xaml.Grid.CoveredCellInfo>
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 49: // Syncfusion.Data.INotifyPropertyChangedWrapper
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 50: // System.IDisposable
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 51: // Syncfusion.UI.Xaml.Grid.ISelectionController
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 52: // Syncfusion.UI.Xaml.Grid.ICellNavigationProvider
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 53: // Syncfusion.UI.Xaml.Grid.ICellEditAssist
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 54: // Syncfusion.UI.Xaml.Grid.ICellSerializationController
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 55: // Syncfusion.UI.Xaml.Grid.IGridPasteController
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 56: // System.EventHandler`1<Syncfusion.UI.Xaml.Grid.CurrentCellValueChangedEventArgs>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 57: // System.Windows.Input.ICommand
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 58:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.ColumnSizerBase`1<Syncfusion.UI.Xaml.Grid.SfDataGrid>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.ColumnSizerBase`1<Syncfusion.UI.Xaml.Grid.SfDataGrid>"));
                 userType.Activator = Activate_58_GridColumnSizer;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 59: // Syncfusion.UI.Xaml.Grid.ColumnSizerBase`1<Syncfusion.UI.Xaml.Grid.SfDataGrid>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_59_ColumnSizerBase;
                 xamlType = userType;
                 break;
 
             case 60: // Syncfusion.Data.ICollectionViewAdv
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.CollectionAdd = VectorAdd_60_ICollectionViewAdv;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 61: // System.EventHandler`1<Syncfusion.Data.ViewRefreshedEventArgs>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 62: // System.Collections.Specialized.NotifyCollectionChangedEventHandler
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 63:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Collections.ComponentModel.Disposable"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Collections.ComponentModel.Disposable"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 64: // Syncfusion.UI.Xaml.Collections.ComponentModel.Disposable
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Collections.ComponentModel.NonFinalizeDisposable"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Collections.ComponentModel.NonFinalizeDisposable"));
                 userType.Activator = Activate_64_Disposable;
                 xamlType = userType;
                 break;
 
             case 65: // Syncfusion.UI.Xaml.Collections.ComponentModel.NonFinalizeDisposable
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_65_NonFinalizeDisposable;
                 xamlType = userType;
                 break;
 
             case 66:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.Generic.List`1<Syncfusion.UI.Xaml.Grid.CoveredCellInfo>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.Generic.List`1<Syncfusion.UI.Xaml.Grid.CoveredCellInfo>"));
                 userType.CollectionAdd = VectorAdd_66_CoveredCellInfoCollection;
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 67: // System.Collections.Generic.List`1<Syncfusion.UI.Xaml.Grid.CoveredCellInfo>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_67_List;
                 userType.CollectionAdd = VectorAdd_67_List;
                 xamlType = userType;
                 break;
 
             case 68: // Syncfusion.UI.Xaml.Grid.CoveredCellInfo
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.AddMemberName("MappedRowColumnIndex");
                 userType.AddMemberName("Row");
                 userType.AddMemberName("Left");
@@ -1084,25 +1084,25 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 69:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 70:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 71: // Syncfusion.UI.Xaml.Grid.IEditableCollectionViewAdv
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 72: // Syncfusion.Data.NotificationSubscriptionMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", global::Syncfusion.Data.NotificationSubscriptionMode.None);
                 userType.AddEnumValue("CollectionChange", global::Syncfusion.Data.NotificationSubscriptionMode.CollectionChange);
                 userType.AddEnumValue("PropertyChange", global::Syncfusion.Data.NotificationSubscriptionMode.PropertyChange);
@@ -1110,19 +1110,19 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 73: // Syncfusion.Data.IDestructor
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 74: // Syncfusion.UI.Xaml.Grid.IRelationalColumn
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 75:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.SortComparer>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.SortComparer>"));
                 userType.Activator = Activate_75_SortComparers;
                 userType.CollectionAdd = VectorAdd_75_SortComparers;
                 userType.SetIsReturnTypeStub();
@@ -1130,21 +1130,21 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 76: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.SortComparer>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.SortComparer>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.SortComparer>"));
                 userType.Activator = Activate_76_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_76_ObservableCollection;
                 xamlType = userType;
                 break;
 
             case 77: // System.Collections.ObjectModel.Collection`1<Syncfusion.Data.SortComparer>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_77_Collection;
                 userType.CollectionAdd = VectorAdd_77_Collection;
                 xamlType = userType;
                 break;
 
             case 78: // Syncfusion.Data.SortComparer
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_78_SortComparer;
                 userType.AddMemberName("PropertyName");
                 userType.AddMemberName("Comparer");
@@ -1152,17 +1152,17 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 79: // System.Collections.Generic.IComparer`1<System.Object>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 80: // System.Collections.Generic.IEnumerable`1<System.Object>
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 81:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>"));
                 userType.Activator = Activate_81_GroupColumnDescriptions;
                 userType.CollectionAdd = VectorAdd_81_GroupColumnDescriptions;
                 userType.SetIsReturnTypeStub();
@@ -1170,21 +1170,21 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 82: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>"));
                 userType.Activator = Activate_82_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_82_ObservableCollection;
                 xamlType = userType;
                 break;
 
             case 83: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GroupColumnDescription>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_83_Collection;
                 userType.CollectionAdd = VectorAdd_83_Collection;
                 xamlType = userType;
                 break;
 
             case 84: // Syncfusion.UI.Xaml.Grid.GroupColumnDescription
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_84_GroupColumnDescription;
                 userType.AddMemberName("ColumnName");
                 userType.AddMemberName("Converter");
@@ -1194,11 +1194,11 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 85: // Windows.ApplicationModel.Resources.Core.ResourceContext
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 86: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>"));
                 userType.Activator = Activate_86_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_86_ObservableCollection;
                 userType.SetIsReturnTypeStub();
@@ -1206,14 +1206,14 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 87: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridSummaryRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_87_Collection;
                 userType.CollectionAdd = VectorAdd_87_Collection;
                 xamlType = userType;
                 break;
 
             case 88: // Syncfusion.UI.Xaml.Grid.GridSummaryRow
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_88_GridSummaryRow;
                 userType.AddMemberName("Name");
                 userType.AddMemberName("ShowSummaryInRow");
@@ -1223,7 +1223,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 89: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.Data.ISummaryColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.ISummaryColumn>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.Data.ISummaryColumn>"));
                 userType.Activator = Activate_89_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_89_ObservableCollection;
                 userType.SetIsReturnTypeStub();
@@ -1231,14 +1231,14 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 90: // System.Collections.ObjectModel.Collection`1<Syncfusion.Data.ISummaryColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_90_Collection;
                 userType.CollectionAdd = VectorAdd_90_Collection;
                 xamlType = userType;
                 break;
 
             case 91: // Syncfusion.Data.ISummaryColumn
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.AddMemberName("CustomAggregate");
                 userType.AddMemberName("Format");
                 userType.AddMemberName("MappingName");
@@ -1248,13 +1248,13 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 92:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 93: // Syncfusion.Data.SummaryType
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("CountAggregate", global::Syncfusion.Data.SummaryType.CountAggregate);
                 userType.AddEnumValue("DoubleAggregate", global::Syncfusion.Data.SummaryType.DoubleAggregate);
                 userType.AddEnumValue("Int32Aggregate", global::Syncfusion.Data.SummaryType.Int32Aggregate);
@@ -1263,7 +1263,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 94:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>"));
                 userType.Activator = Activate_94_UnBoundRows;
                 userType.CollectionAdd = VectorAdd_94_UnBoundRows;
                 userType.SetIsReturnTypeStub();
@@ -1271,21 +1271,21 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 95: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>"));
                 userType.Activator = Activate_95_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_95_ObservableCollection;
                 xamlType = userType;
                 break;
 
             case 96: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.GridUnBoundRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_96_Collection;
                 userType.CollectionAdd = VectorAdd_96_Collection;
                 xamlType = userType;
                 break;
 
             case 97: // Syncfusion.UI.Xaml.Grid.GridUnBoundRow
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_97_GridUnBoundRow;
                 userType.AddMemberName("RowIndex");
                 userType.AddMemberName("UnBoundRowIndex");
@@ -1295,7 +1295,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 98: // Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", global::Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.None);
                 userType.AddEnumValue("Top", global::Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.Top);
                 userType.AddEnumValue("Bottom", global::Syncfusion.UI.Xaml.Grid.UnBoundRowsPosition.Bottom);
@@ -1303,19 +1303,19 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 99: // Syncfusion.UI.Xaml.Grid.ICoveredCells
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 100: // Syncfusion.UI.Xaml.Grid.ISerializationController
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 101: // Syncfusion.Data.NewItemPlaceholderPosition
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", global::Syncfusion.Data.NewItemPlaceholderPosition.None);
                 userType.AddEnumValue("AtBeginning", global::Syncfusion.Data.NewItemPlaceholderPosition.AtBeginning);
                 userType.AddEnumValue("AtEnd", global::Syncfusion.Data.NewItemPlaceholderPosition.AtEnd);
@@ -1323,7 +1323,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 102: // Syncfusion.Data.LiveDataUpdateMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Default", global::Syncfusion.Data.LiveDataUpdateMode.Default);
                 userType.AddEnumValue("AllowSummaryUpdate", global::Syncfusion.Data.LiveDataUpdateMode.AllowSummaryUpdate);
                 userType.AddEnumValue("AllowDataShaping", global::Syncfusion.Data.LiveDataUpdateMode.AllowDataShaping);
@@ -1332,7 +1332,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 103: // Syncfusion.Data.CalculationMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Default", global::Syncfusion.Data.CalculationMode.Default);
                 userType.AddEnumValue("OnDemandCaptionSummary", global::Syncfusion.Data.CalculationMode.OnDemandCaptionSummary);
                 userType.AddEnumValue("OnDemandGroupSummary", global::Syncfusion.Data.CalculationMode.OnDemandGroupSummary);
@@ -1340,7 +1340,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 104: // Syncfusion.UI.Xaml.Grid.FilterRowPosition
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", global::Syncfusion.UI.Xaml.Grid.FilterRowPosition.None);
                 userType.AddEnumValue("Top", global::Syncfusion.UI.Xaml.Grid.FilterRowPosition.Top);
                 userType.AddEnumValue("FixedTop", global::Syncfusion.UI.Xaml.Grid.FilterRowPosition.FixedTop);
@@ -1349,11 +1349,11 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 105: // Syncfusion.UI.Xaml.Grid.RoutedEventArgs`1<Syncfusion.UI.Xaml.Grid.GridPrintSettings>
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 106: // Syncfusion.UI.Xaml.Grid.AddNewRowPosition
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", global::Syncfusion.UI.Xaml.Grid.AddNewRowPosition.None);
                 userType.AddEnumValue("Top", global::Syncfusion.UI.Xaml.Grid.AddNewRowPosition.Top);
                 userType.AddEnumValue("FixedTop", global::Syncfusion.UI.Xaml.Grid.AddNewRowPosition.FixedTop);
@@ -1362,13 +1362,13 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 107: // Syncfusion.UI.Xaml.Grid.IGridSerializationProvider
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 108: // Syncfusion.UI.Xaml.Grid.GridSelectionUnit
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Row", global::Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Row);
                 userType.AddEnumValue("Cell", global::Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Cell);
                 userType.AddEnumValue("Any", global::Syncfusion.UI.Xaml.Grid.GridSelectionUnit.Any);
@@ -1376,19 +1376,19 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 109: // System.Collections.Specialized.NotifyCollectionChangedEventArgs
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 110: // Syncfusion.UI.Xaml.Grid.IStackedHeaderRows
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, null);
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 111:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>"));
                 userType.Activator = Activate_111_StackedHeaderRows;
                 userType.CollectionAdd = VectorAdd_111_StackedHeaderRows;
                 userType.SetIsReturnTypeStub();
@@ -1396,21 +1396,21 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 112: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>"));
                 userType.Activator = Activate_112_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_112_ObservableCollection;
                 xamlType = userType;
                 break;
 
             case 113: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedHeaderRow>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_113_Collection;
                 userType.CollectionAdd = VectorAdd_113_Collection;
                 xamlType = userType;
                 break;
 
             case 114: // Syncfusion.UI.Xaml.Grid.StackedHeaderRow
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_114_StackedHeaderRow;
                 userType.AddMemberName("Name");
                 userType.AddMemberName("StackedColumns");
@@ -1418,7 +1418,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 115:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>"));
                 userType.Activator = Activate_115_StackedColumns;
                 userType.CollectionAdd = VectorAdd_115_StackedColumns;
                 userType.SetIsReturnTypeStub();
@@ -1426,21 +1426,21 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 116: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>"));
                 userType.Activator = Activate_116_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_116_ObservableCollection;
                 xamlType = userType;
                 break;
 
             case 117: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.StackedColumn>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_117_Collection;
                 userType.CollectionAdd = VectorAdd_117_Collection;
                 xamlType = userType;
                 break;
 
             case 118: // Syncfusion.UI.Xaml.Grid.StackedColumn
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_118_StackedColumn;
                 userType.AddMemberName("ChildColumns");
                 userType.AddMemberName("HeaderText");
@@ -1449,21 +1449,21 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 119: // Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("SelectAll", global::Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior.SelectAll);
                 userType.AddEnumValue("MoveLast", global::Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior.MoveLast);
                 xamlType = userType;
                 break;
 
             case 120: // Syncfusion.UI.Xaml.Grid.EditTrigger
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("OnTap", global::Syncfusion.UI.Xaml.Grid.EditTrigger.OnTap);
                 userType.AddEnumValue("OnDoubleTap", global::Syncfusion.UI.Xaml.Grid.EditTrigger.OnDoubleTap);
                 xamlType = userType;
                 break;
 
             case 121: // Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsModeForCustomType
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Child", global::Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsModeForCustomType.Child);
                 userType.AddEnumValue("Parent", global::Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsModeForCustomType.Parent);
                 userType.AddEnumValue("Both", global::Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsModeForCustomType.Both);
@@ -1471,7 +1471,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 122: // Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Reset", global::Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.Reset);
                 userType.AddEnumValue("RetainOld", global::Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.RetainOld);
                 userType.AddEnumValue("ResetAll", global::Syncfusion.UI.Xaml.Grid.AutoGenerateColumnsMode.ResetAll);
@@ -1481,14 +1481,14 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 123: // Syncfusion.UI.Xaml.Grid.SortClickAction
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("SingleClick", global::Syncfusion.UI.Xaml.Grid.SortClickAction.SingleClick);
                 userType.AddEnumValue("DoubleClick", global::Syncfusion.UI.Xaml.Grid.SortClickAction.DoubleClick);
                 xamlType = userType;
                 break;
 
             case 124: // System.Collections.ObjectModel.ObservableCollection`1<System.Object>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Object>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Object>"));
                 userType.Activator = Activate_124_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_124_ObservableCollection;
                 userType.SetIsReturnTypeStub();
@@ -1496,14 +1496,14 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 125: // System.Collections.ObjectModel.Collection`1<System.Object>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_125_Collection;
                 userType.CollectionAdd = VectorAdd_125_Collection;
                 xamlType = userType;
                 break;
 
             case 126:
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>"));
                 userType.Activator = Activate_126_SortColumnDescriptions;
                 userType.CollectionAdd = VectorAdd_126_SortColumnDescriptions;
                 userType.SetIsReturnTypeStub();
@@ -1511,21 +1511,21 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 127: // System.Collections.ObjectModel.ObservableCollection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>"));
                 userType.Activator = Activate_127_ObservableCollection;
                 userType.CollectionAdd = VectorAdd_127_ObservableCollection;
                 xamlType = userType;
                 break;
 
             case 128: // System.Collections.ObjectModel.Collection`1<Syncfusion.UI.Xaml.Grid.SortColumnDescription>
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_128_Collection;
                 userType.CollectionAdd = VectorAdd_128_Collection;
                 xamlType = userType;
                 break;
 
             case 129: // Syncfusion.UI.Xaml.Grid.SortColumnDescription
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                 userType.Activator = Activate_129_SortColumnDescription;
                 userType.AddMemberName("ColumnName");
                 userType.AddMemberName("SortDirection");
@@ -1533,14 +1533,14 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 130: // Syncfusion.Data.ListSortDirection
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Ascending", global::Syncfusion.Data.ListSortDirection.Ascending);
                 userType.AddEnumValue("Descending", global::Syncfusion.Data.ListSortDirection.Descending);
                 xamlType = userType;
                 break;
 
             case 131: // Syncfusion.UI.Xaml.Grid.GridPasteOption
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", global::Syncfusion.UI.Xaml.Grid.GridPasteOption.None);
                 userType.AddEnumValue("PasteData", global::Syncfusion.UI.Xaml.Grid.GridPasteOption.PasteData);
                 userType.AddEnumValue("ExcludeFirstLine", global::Syncfusion.UI.Xaml.Grid.GridPasteOption.ExcludeFirstLine);
@@ -1549,7 +1549,7 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 132: // Syncfusion.UI.Xaml.Grid.GridCopyOption
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("None", global::Syncfusion.UI.Xaml.Grid.GridCopyOption.None);
                 userType.AddEnumValue("CopyData", global::Syncfusion.UI.Xaml.Grid.GridCopyOption.CopyData);
                 userType.AddEnumValue("CutData", global::Syncfusion.UI.Xaml.Grid.GridCopyOption.CutData);
@@ -1560,36 +1560,36 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 133: // Syncfusion.UI.Xaml.Grid.GridViewDefinition
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.ViewDefinition"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.ViewDefinition"));
                 userType.Activator = Activate_133_GridViewDefinition;
                 userType.AddMemberName("DataGrid");
                 xamlType = userType;
                 break;
 
             case 134: // Syncfusion.UI.Xaml.Grid.GridTextColumn
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridTextColumnBase"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridTextColumnBase"));
                 userType.Activator = Activate_134_GridTextColumn;
                 userType.AddMemberName("IsSpellCheckEnabled");
                 xamlType = userType;
                 break;
 
             case 135: // Syncfusion.UI.Xaml.Grid.GridTextColumnBase
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridColumn"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridColumn"));
                 userType.AddMemberName("TextTrimming");
                 userType.AddMemberName("TextWrapping");
                 xamlType = userType;
                 break;
 
             case 136: // Windows.UI.Xaml.Data.PropertyChangedEventHandler
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 137: // Windows.UI.Xaml.Data.PropertyChangedEventArgs
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 138: // Syncfusion.UI.Xaml.Grid.GridNumericColumn
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridTextColumnBase"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Syncfusion.UI.Xaml.Grid.GridTextColumnBase"));
                 userType.Activator = Activate_138_GridNumericColumn;
                 userType.AddMemberName("FormatString");
                 userType.AddMemberName("BlockCharactersOnTextInput");
@@ -1602,21 +1602,21 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 139: // Syncfusion.UI.Xaml.Controls.Input.Parsers
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Double", global::Syncfusion.UI.Xaml.Controls.Input.Parsers.Double);
                 userType.AddEnumValue("Decimal", global::Syncfusion.UI.Xaml.Controls.Input.Parsers.Decimal);
                 xamlType = userType;
                 break;
 
             case 140: // Syncfusion.UI.Xaml.Controls.Input.PercentDisplayMode
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                 userType.AddEnumValue("Value", global::Syncfusion.UI.Xaml.Controls.Input.PercentDisplayMode.Value);
                 userType.AddEnumValue("Compute", global::Syncfusion.UI.Xaml.Controls.Input.PercentDisplayMode.Compute);
                 xamlType = userType;
                 break;
 
             case 141: // DemoMasterDetails.MainPage
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Page"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Page"));
                 userType.Activator = Activate_141_MainPage;
                 userType.AddMemberName("PrintCommand");
                 userType.SetIsLocalType();
@@ -1624,68 +1624,68 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
                 break;
 
             case 142:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 143:
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 144: // Prism.Commands.DelegateCommand
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Prism.Commands.DelegateCommandBase"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Prism.Commands.DelegateCommandBase"));
                 userType.SetIsReturnTypeStub();
                 xamlType = userType;
                 break;
 
             case 145: // Prism.Commands.DelegateCommandBase
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 xamlType = userType;
                 break;
 
             case 146: // System.Double
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 147: // Windows.UI.Xaml.Style
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 148: // Windows.UI.Xaml.DataTemplate
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 149: // Windows.UI.Xaml.Controls.MenuFlyout
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 150: // Windows.UI.Xaml.Media.Brush
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 151: // Windows.UI.Xaml.Thickness
-                xamlType = new global::Windows.UI.Xaml.Markup.XamlSystemBaseType(typeName, type);
+                xamlType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                 break;
 
             case 152: // Syncfusion.UI.Xaml.Grid.PrintSettings
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_152_PrintSettings;
                 xamlType = userType;
                 break;
 
             case 153: // Syncfusion.UI.Xaml.Grid.GridColumnResizingController
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_153_GridColumnResizingController;
                 xamlType = userType;
                 break;
 
             case 154: // Syncfusion.UI.Xaml.Grid.GridRowDragDropController
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_154_GridRowDragDropController;
                 xamlType = userType;
                 break;
 
             case 155: // Syncfusion.UI.Xaml.Grid.AutoScroller
-                userType = new global::Windows.UI.Xaml.Markup.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
+                userType = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                 userType.Activator = Activate_155_AutoScroller;
                 xamlType = userType;
                 break;
@@ -1695,458 +1695,458 @@ namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 
         private global::Windows.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
         {
-            global::Windows.UI.Xaml.Markup.XamlMember xamlMember = null;
+            global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember xamlMember = null;
 
             switch (longMemberName)
             {
             case "DemoMasterDetails.ViewModel.OrdersInfo":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.Collections.Generic.List`1<DemoMasterDetails.Model.OrderInfo>");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "System.Collections.Generic.List`1<DemoMasterDetails.Model.OrderInfo>");
                 xamlMember.Getter = get_0_ViewModel_OrdersInfo;
                 xamlMember.Setter = set_0_ViewModel_OrdersInfo;
                 break;
 
             case "DemoMasterDetails.ViewModel.OrderDetails":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.Collections.Generic.List`1<DemoMasterDetails.Model.OrderDetails>");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "System.Collections.Generic.List`1<DemoMasterDetails.Model.OrderDetails>");
                 xamlMember.Getter = get_1_ViewModel_OrderDetails;
                 xamlMember.Setter = set_1_ViewModel_OrderDetails;
                 break;
 
             case "DemoMasterDetails.Model.OrderInfo.OrderID":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int32");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Int32");
                 xamlMember.Getter = get_2_OrderInfo_OrderID;
                 xamlMember.Setter = set_2_OrderInfo_OrderID;
                 break;
 
             case "DemoMasterDetails.Model.OrderInfo.CustomerID":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "String");
                 xamlMember.Getter = get_3_OrderInfo_CustomerID;
                 xamlMember.Setter = set_3_OrderInfo_CustomerID;
                 break;
 
             case "DemoMasterDetails.Model.OrderInfo.ShippingDate":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.DateTime");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "System.DateTime");
                 xamlMember.Getter = get_4_OrderInfo_ShippingDate;
                 xamlMember.Setter = set_4_OrderInfo_ShippingDate;
                 break;
 
             case "DemoMasterDetails.Model.OrderInfo.EmployeeID":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.Nullable`1<Int32>");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "System.Nullable`1<Int32>");
                 xamlMember.Getter = get_5_OrderInfo_EmployeeID;
                 xamlMember.Setter = set_5_OrderInfo_EmployeeID;
                 break;
 
             case "DemoMasterDetails.Model.OrderInfo.ShipCity":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "String");
                 xamlMember.Getter = get_6_OrderInfo_ShipCity;
                 xamlMember.Setter = set_6_OrderInfo_ShipCity;
                 break;
 
             case "DemoMasterDetails.Model.OrderInfo.ShipCountry":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "String");
                 xamlMember.Getter = get_7_OrderInfo_ShipCountry;
                 xamlMember.Setter = set_7_OrderInfo_ShipCountry;
                 break;
 
             case "DemoMasterDetails.Model.OrderDetails.OrderID":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int32");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Int32");
                 xamlMember.Getter = get_8_OrderDetails_OrderID;
                 xamlMember.Setter = set_8_OrderDetails_OrderID;
                 break;
 
             case "DemoMasterDetails.Model.OrderDetails.ProductID":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int32");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Int32");
                 xamlMember.Getter = get_9_OrderDetails_ProductID;
                 xamlMember.Setter = set_9_OrderDetails_ProductID;
                 break;
 
             case "DemoMasterDetails.Model.OrderDetails.UnitPrice":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.Decimal");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "System.Decimal");
                 xamlMember.Getter = get_10_OrderDetails_UnitPrice;
                 xamlMember.Setter = set_10_OrderDetails_UnitPrice;
                 break;
 
             case "DemoMasterDetails.Model.OrderDetails.Quantity":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int16");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Int16");
                 xamlMember.Getter = get_11_OrderDetails_Quantity;
                 xamlMember.Setter = set_11_OrderDetails_Quantity;
                 break;
 
             case "DemoMasterDetails.Model.OrderDetails.Discount":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Single");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Single");
                 xamlMember.Getter = get_12_OrderDetails_Discount;
                 xamlMember.Setter = set_12_OrderDetails_Discount;
                 break;
 
             case "DemoMasterDetails.Model.OrderDetails.CustomerID":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "String");
                 xamlMember.Getter = get_13_OrderDetails_CustomerID;
                 xamlMember.Setter = set_13_OrderDetails_CustomerID;
                 break;
 
             case "DemoMasterDetails.Model.OrderDetails.OrderDate":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "System.DateTime");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "System.DateTime");
                 xamlMember.Getter = get_14_OrderDetails_OrderDate;
                 xamlMember.Setter = set_14_OrderDetails_OrderDate;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.ItemsSource":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Object");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Object");
                 xamlMember.Getter = get_15_SfDataGrid_ItemsSource;
                 xamlMember.Setter = set_15_SfDataGrid_ItemsSource;
                 xamlMember.SetIsDependencyProperty();
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.DetailsViewDefinition":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.DetailsViewDefinition");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.DetailsViewDefinition");
                 xamlMember.Getter = get_16_SfDataGrid_DetailsViewDefinition;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.ViewDefinition.RelationalColumn":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "String");
                 xamlMember.Getter = get_17_ViewDefinition_RelationalColumn;
                 xamlMember.Setter = set_17_ViewDefinition_RelationalColumn;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.GridViewDefinition.DataGrid":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.SfDataGrid");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.SfDataGrid");
                 xamlMember.Getter = get_18_GridViewDefinition_DataGrid;
                 xamlMember.Setter = set_18_GridViewDefinition_DataGrid;
                 break;
 
             case "DemoMasterDetails.MainPage.PrintCommand":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Prism.Commands.DelegateCommand");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Prism.Commands.DelegateCommand");
                 xamlMember.Getter = get_19_MainPage_PrintCommand;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.NotifyEventsToParentDataGrid":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_179_SfDataGrid_NotifyEventsToParentDataGrid;
                 xamlMember.Setter = set_179_SfDataGrid_NotifyEventsToParentDataGrid;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupDropAreaStyle":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Style");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Style");
                 xamlMember.Getter = get_180_SfDataGrid_GroupDropAreaStyle;
                 xamlMember.Setter = set_180_SfDataGrid_GroupDropAreaStyle;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupDropAreaText":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "String");
                 xamlMember.Getter = get_181_SfDataGrid_GroupDropAreaText;
                 xamlMember.Setter = set_181_SfDataGrid_GroupDropAreaText;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.LiveDataUpdateMode":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.Data.LiveDataUpdateMode");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.Data.LiveDataUpdateMode");
                 xamlMember.Getter = get_182_SfDataGrid_LiveDataUpdateMode;
                 xamlMember.Setter = set_182_SfDataGrid_LiveDataUpdateMode;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.SummaryCalculationMode":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.Data.CalculationMode");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.Data.CalculationMode");
                 xamlMember.Getter = get_183_SfDataGrid_SummaryCalculationMode;
                 xamlMember.Setter = set_183_SfDataGrid_SummaryCalculationMode;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AutoExpandGroups":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_184_SfDataGrid_AutoExpandGroups;
                 xamlMember.Setter = set_184_SfDataGrid_AutoExpandGroups;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AllowDraggingRows":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_185_SfDataGrid_AllowDraggingRows;
                 xamlMember.Setter = set_185_SfDataGrid_AllowDraggingRows;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AllowDeleting":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_186_SfDataGrid_AllowDeleting;
                 xamlMember.Setter = set_186_SfDataGrid_AllowDeleting;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.DetailsViewDataGridStyle":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Style");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Style");
                 xamlMember.Getter = get_187_SfDataGrid_DetailsViewDataGridStyle;
                 xamlMember.Setter = set_187_SfDataGrid_DetailsViewDataGridStyle;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AllowFiltering":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_188_SfDataGrid_AllowFiltering;
                 xamlMember.Setter = set_188_SfDataGrid_AllowFiltering;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.CanUseViewFilter":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_189_SfDataGrid_CanUseViewFilter;
                 xamlMember.Setter = set_189_SfDataGrid_CanUseViewFilter;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.FilterPopupStyle":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Style");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Style");
                 xamlMember.Getter = get_190_SfDataGrid_FilterPopupStyle;
                 xamlMember.Setter = set_190_SfDataGrid_FilterPopupStyle;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.FilterPopupTemplate":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.DataTemplate");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.DataTemplate");
                 xamlMember.Getter = get_191_SfDataGrid_FilterPopupTemplate;
                 xamlMember.Setter = set_191_SfDataGrid_FilterPopupTemplate;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.FilterRowPosition":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.FilterRowPosition");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.FilterRowPosition");
                 xamlMember.Getter = get_192_SfDataGrid_FilterRowPosition;
                 xamlMember.Setter = set_192_SfDataGrid_FilterRowPosition;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.ShowDetailsViewIndentCell":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_193_SfDataGrid_ShowDetailsViewIndentCell;
                 xamlMember.Setter = set_193_SfDataGrid_ShowDetailsViewIndentCell;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.ReuseRowsOnItemssourceChange":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_194_SfDataGrid_ReuseRowsOnItemssourceChange;
                 xamlMember.Setter = set_194_SfDataGrid_ReuseRowsOnItemssourceChange;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.CanMaintainScrollPosition":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_195_SfDataGrid_CanMaintainScrollPosition;
                 xamlMember.Setter = set_195_SfDataGrid_CanMaintainScrollPosition;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupDropItemContextMenu":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
                 xamlMember.Getter = get_196_SfDataGrid_GroupDropItemContextMenu;
                 xamlMember.Setter = set_196_SfDataGrid_GroupDropItemContextMenu;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupDropAreaContextMenu":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
                 xamlMember.Getter = get_197_SfDataGrid_GroupDropAreaContextMenu;
                 xamlMember.Setter = set_197_SfDataGrid_GroupDropAreaContextMenu;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupSummaryContextMenu":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
                 xamlMember.Getter = get_198_SfDataGrid_GroupSummaryContextMenu;
                 xamlMember.Setter = set_198_SfDataGrid_GroupSummaryContextMenu;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.TableSummaryContextMenu":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
                 xamlMember.Getter = get_199_SfDataGrid_TableSummaryContextMenu;
                 xamlMember.Setter = set_199_SfDataGrid_TableSummaryContextMenu;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.GroupCaptionContextMenu":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Controls.MenuFlyout");
                 xamlMember.Getter = get_200_SfDataGrid_GroupCaptionContextMenu;
                 xamlMember.Setter = set_200_SfDataGrid_GroupCaptionContextMenu;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.RowHoverHighlightingBrush":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Media.Brush");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Media.Brush");
                 xamlMember.Getter = get_201_SfDataGrid_RowHoverHighlightingBrush;
                 xamlMember.Setter = set_201_SfDataGrid_RowHoverHighlightingBrush;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AllowRowHoverHighlighting":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_202_SfDataGrid_AllowRowHoverHighlighting;
                 xamlMember.Setter = set_202_SfDataGrid_AllowRowHoverHighlighting;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AddNewRowPosition":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.AddNewRowPosition");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.AddNewRowPosition");
                 xamlMember.Getter = get_203_SfDataGrid_AddNewRowPosition;
                 xamlMember.Setter = set_203_SfDataGrid_AddNewRowPosition;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.ExpanderColumnWidth":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Double");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Double");
                 xamlMember.Getter = get_204_SfDataGrid_ExpanderColumnWidth;
                 xamlMember.Setter = set_204_SfDataGrid_ExpanderColumnWidth;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.IndentColumnWidth":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Double");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Double");
                 xamlMember.Getter = get_205_SfDataGrid_IndentColumnWidth;
                 xamlMember.Setter = set_205_SfDataGrid_IndentColumnWidth;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.PrintSettings":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.PrintSettings");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.PrintSettings");
                 xamlMember.Getter = get_206_SfDataGrid_PrintSettings;
                 xamlMember.Setter = set_206_SfDataGrid_PrintSettings;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.CurrentItem":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Object");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Object");
                 xamlMember.Getter = get_207_SfDataGrid_CurrentItem;
                 xamlMember.Setter = set_207_SfDataGrid_CurrentItem;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.SelectionUnit":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.GridSelectionUnit");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.GridSelectionUnit");
                 xamlMember.Getter = get_208_SfDataGrid_SelectionUnit;
                 xamlMember.Setter = set_208_SfDataGrid_SelectionUnit;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.CurrentCellInfo":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.GridCellInfo");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.GridCellInfo");
                 xamlMember.Getter = get_209_SfDataGrid_CurrentCellInfo;
                 xamlMember.Setter = set_209_SfDataGrid_CurrentCellInfo;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.CurrentColumn":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.GridColumn");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.GridColumn");
                 xamlMember.Getter = get_210_SfDataGrid_CurrentColumn;
                 xamlMember.Setter = set_210_SfDataGrid_CurrentColumn;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.EnableDataVirtualization":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_211_SfDataGrid_EnableDataVirtualization;
                 xamlMember.Setter = set_211_SfDataGrid_EnableDataVirtualization;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.AutoGenerateRelations":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_212_SfDataGrid_AutoGenerateRelations;
                 xamlMember.Setter = set_212_SfDataGrid_AutoGenerateRelations;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.SelectedDetailsViewGrid":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.SfDataGrid");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.SfDataGrid");
                 xamlMember.Getter = get_213_SfDataGrid_SelectedDetailsViewGrid;
                 xamlMember.Setter = set_213_SfDataGrid_SelectedDetailsViewGrid;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.HideEmptyGridViewDefinition":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_214_SfDataGrid_HideEmptyGridViewDefinition;
                 xamlMember.Setter = set_214_SfDataGrid_HideEmptyGridViewDefinition;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.DetailsViewPadding":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Thickness");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Thickness");
                 xamlMember.Getter = get_215_SfDataGrid_DetailsViewPadding;
                 xamlMember.Setter = set_215_SfDataGrid_DetailsViewPadding;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.NotifyListener":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.NotifyListener");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.NotifyListener");
                 xamlMember.Getter = get_216_SfDataGrid_NotifyListener;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfDataGrid.IsListenerSuspended":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_217_SfDataGrid_IsListenerSuspended;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.StackedHeaderRows":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.StackedHeaderRows");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.StackedHeaderRows");
                 xamlMember.Getter = get_218_SfGridBase_StackedHeaderRows;
                 xamlMember.Setter = set_218_SfGridBase_StackedHeaderRows;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.StackedHeaderRow.Name":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "String");
                 xamlMember.Getter = get_219_StackedHeaderRow_Name;
                 xamlMember.Setter = set_219_StackedHeaderRow_Name;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.StackedHeaderRow.StackedColumns":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.StackedColumns");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.StackedColumns");
                 xamlMember.Getter = get_220_StackedHeaderRow_StackedColumns;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.StackedColumn.ChildColumns":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "String");
                 xamlMember.Getter = get_221_StackedColumn_ChildColumns;
                 xamlMember.Setter = set_221_StackedColumn_ChildColumns;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.StackedColumn.HeaderText":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "String");
                 xamlMember.Getter = get_222_StackedColumn_HeaderText;
                 xamlMember.Setter = set_222_StackedColumn_HeaderText;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.StackedColumn.MappingName":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "String");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "String");
                 xamlMember.Getter = get_223_StackedColumn_MappingName;
                 xamlMember.Setter = set_223_StackedColumn_MappingName;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.FooterColumnCount":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int32");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Int32");
                 xamlMember.Getter = get_224_SfGridBase_FooterColumnCount;
                 xamlMember.Setter = set_224_SfGridBase_FooterColumnCount;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.AllowEditing":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_225_SfGridBase_AllowEditing;
                 xamlMember.Setter = set_225_SfGridBase_AllowEditing;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.IsReadOnly":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_226_SfGridBase_IsReadOnly;
                 xamlMember.Setter = set_226_SfGridBase_IsReadOnly;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.AllowSorting":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_227_SfGridBase_AllowSorting;
                 xamlMember.Setter = set_227_SfGridBase_AllowSorting;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.AllowSelectionOnPointerPressed":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_228_SfGridBase_AllowSelectionOnPointerPressed;
                 xamlMember.Setter = set_228_SfGridBase_AllowSelectionOnPointerPressed;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.EditorSelectionBehavior":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.EditorSelectionBehavior");
                 xamlMember.Getter = get_229_SfGridBase_EditorSelectionBehavior;
                 xamlMember.Setter = set_229_SfGridBase_EditorSelectionBehavior;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.EditTrigger":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.EditTrigger");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Syncfusion.UI.Xaml.Grid.EditTrigger");
                 xamlMember.Getter = get_230_SfGridBase_EditTrigger;
                 xamlMember.Setter = set_230_SfGridBase_EditTrigger;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.CurrentCellBorderThickness":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Thickness");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Thickness");
                 xamlMember.Getter = get_231_SfGridBase_CurrentCellBorderThickness;
                 xamlMember.Setter = set_231_SfGridBase_CurrentCellBorderThickness;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.CurrentCellBorderBrush":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Windows.UI.Xaml.Media.Brush");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Windows.UI.Xaml.Media.Brush");
                 xamlMember.Getter = get_232_SfGridBase_CurrentCellBorderBrush;
                 xamlMember.Setter = set_232_SfGridBase_CurrentCellBorderBrush;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.FrozenColumnCount":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Int32");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Int32");
                 xamlMember.Getter = get_233_SfGridBase_FrozenColumnCount;
                 xamlMember.Setter = set_233_SfGridBase_FrozenColumnCount;
                 break;
 
             case "Syncfusion.UI.Xaml.Grid.SfGridBase.ShowRowHeader":
-                xamlMember = new global::Windows.UI.Xaml.Markup.XamlMember(this, longMemberName, "Boolean");
+                xamlMember = new global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlMember(this, longMemberName, "Boolean");
                 xamlMember.Getter = get_234_SfGridBase_ShowRowHeader;
                 xamlMember.Setter = set_234_SfGridBase_ShowRowHeader;
                 break;

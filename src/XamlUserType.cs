@@ -1,4 +1,4 @@
-namespace Windows.UI.Xaml.Markup
+namespace DemoMasterDetails.DemoMasterDetails_XamlTypeInfo
 {
     // A framework type, which the XAML framework knows by its name and Type.
     internal class XamlSystemBaseType : global::Windows.UI.Xaml.Markup.IXamlType
@@ -64,7 +64,7 @@ namespace Windows.UI.Xaml.Markup
     }
 
     // A type of the app or of its libraries: its base, how to create it, its members and its enum values.
-    internal class XamlUserType : global::Windows.UI.Xaml.Markup.XamlSystemBaseType
+    internal class XamlUserType : global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlSystemBaseType
     {
         private global::DemoMasterDetails.DemoMasterDetails_XamlTypeInfo.XamlTypeInfoProvider _provider;
         private global::Windows.UI.Xaml.Markup.IXamlType _baseType;
